@@ -1,0 +1,50 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    using System.Management;
+    
+    
+    /// <summary>Represents the CIM class CIM_AssociatedMemory</summary>
+    [WMIClass(Name="CIM_AssociatedMemory", Namespace="root\\CIMv2")]
+    public class CIMAssociatedMemory
+    {
+        
+        /// <summary>
+        /// The CIM_Memory end, named by the CIMTYPE qualifier. It starts at 0, and the setter
+        /// stores any short.
+        /// </summary>
+        private short antecedentField;
+        
+        /// <summary>
+        /// The CIM_LogicalDevice end. It has the same plain accessors as Antecedent.
+        /// </summary>
+        private short dependentField;
+        
+        /// <summary>Gets or sets the value of the property Antecedent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:CIM_Memory")]
+        public short Antecedent
+        {
+            get
+            {
+                return this.antecedentField;
+            }
+            set
+            {
+                this.antecedentField = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the value of the property Dependent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
+        public short Dependent
+        {
+            get
+            {
+                return this.dependentField;
+            }
+            set
+            {
+                this.dependentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	/// <summary>
+	/// Explicit values keep each capability code tied to its reported number, starting at Unknown
+	/// as 0.
+	/// </summary>
+	public enum CIMBinarySensorPowerManagementCapabilities : uint
+	{
+		Unknown = 0u,
+		NotSupported = 1u,
+		Disabled = 2u,
+		Enabled = 3u,
+		PowerSavingModesEnteredAutomatically = 4u,
+		PowerStateSettable = 5u,
+		PowerCyclingSupported = 6u,
+		TimedPowerOnSupported = 7u
+	}
+}

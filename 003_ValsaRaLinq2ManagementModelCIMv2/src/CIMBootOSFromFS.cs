@@ -1,0 +1,34 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+    using System.Management;
+    
+    
+    /// <summary>
+    /// Antecedent is the file system and Dependent the operating system, per the CIMTYPE qualifiers
+    /// on the properties below.
+    /// </summary>
+    [WMIClass(Name="CIM_BootOSFromFS", Namespace="root\\CIMv2")]
+    public class CIMBootOSFromFS {
+        private short antecedent;
+        private short dependent;
+        
+        [Qualifier(Name="CIMTYPE", Data="ref:CIM_FileSystem")]
+        public short Antecedent {
+            get {
+                return this.antecedent;
+            }
+            set {
+                this.antecedent = value;
+            }
+        }
+        
+        [Qualifier(Name="CIMTYPE", Data="ref:CIM_OperatingSystem")]
+        public short Dependent {
+            get {
+                return this.dependent;
+            }
+            set {
+                this.dependent = value;
+            }
+        }
+    }
+}

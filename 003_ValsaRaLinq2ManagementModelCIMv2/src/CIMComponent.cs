@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "CIM_Component", Namespace = "root\\CIMv2")]
+	public class CIMComponent
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// Group and part both reference CIM_ManagedSystemElement, so only the property name tells
+		/// the two ends apart.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

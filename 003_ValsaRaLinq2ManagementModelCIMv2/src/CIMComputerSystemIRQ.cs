@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "CIM_ComputerSystemIRQ", Namespace = "root\\CIMv2")]
+	public class CIMComputerSystemIRQ
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// The group end references CIM_ComputerSystem and the part end CIM_IRQ; the qualifiers
+		/// carry those WMI types.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ComputerSystem")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_IRQ")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "CIM_ComputerSystemResource", Namespace = "root\\CIMv2")]
+	public class CIMComputerSystemResource
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// The group end references CIM_ComputerSystem and the part end CIM_SystemResource; the
+		/// qualifiers carry those WMI types.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ComputerSystem")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SystemResource")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

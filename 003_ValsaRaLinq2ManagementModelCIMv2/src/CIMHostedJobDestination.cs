@@ -1,0 +1,38 @@
+using ValsaRa.Linq2Management.Attributes;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Links a system (Antecedent) to a job destination (Dependent). Each CIMTYPE qualifier names
+    /// the class its end refers to.
+    /// </summary>
+    [WMIClass(Name = "CIM_HostedJobDestination", Namespace = "root\\CIMv2")]
+    public class CIMHostedJobDestination
+    {
+        private short antecedent;
+        private short dependent;
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_System")]
+        public short Antecedent
+        {
+            get => antecedent;
+            set
+            {
+                antecedent = value;
+            }
+        }
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_JobDestination")]
+        public short Dependent
+        {
+            get
+            {
+                return dependent;
+            }
+            set
+            {
+                dependent = value;
+            }
+        }
+    }
+}

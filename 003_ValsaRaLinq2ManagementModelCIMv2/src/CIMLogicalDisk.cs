@@ -1,0 +1,421 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    using System;
+    using System.Management;
+    
+    
+    /// <summary>
+    /// Read-write model of the CIM_LogicalDisk management class in root\CIMv2. The Name string must
+    /// match the management class exactly; the C# type name plays no part in that binding. Every
+    /// setter stores its value as given with no checks, so the limits and hints carried by
+    /// attributes here are declarations for the query layer, not checks made by this type.
+    /// </summary>
+    [WMIClass(Name="CIM_LogicalDisk", Namespace="root\\CIMv2")]
+    public class CIMLogicalDisk
+    {
+        
+        private CIMLogicalDiskAccess access;
+        
+        private CIMLogicalDiskAvailability availability;
+        
+        private ulong blockSize;
+        
+        private string caption;
+        
+        private CIMLogicalDiskConfigManagerErrorCode configManagerErrorCode;
+        
+        private bool configManagerUserConfig;
+        
+        private string creationClassName;
+        
+        private string description;
+        
+        private string deviceID;
+        
+        private bool errorCleared;
+        
+        private string errorDescription;
+        
+        private string errorMethodology;
+        
+        private ulong freeSpace;
+        
+        private System.Nullable<System.DateTime> installDate;
+        
+        private uint lastErrorCode;
+        
+        private string name;
+        
+        private ulong numberOfBlocks;
+        
+        private string pnpDeviceID;
+        
+        private CIMLogicalDiskPowerManagementCapabilities[] powerManagementCapabilities;
+        
+        private bool powerManagementSupported;
+        
+        private string purpose;
+        
+        private ulong size;
+        
+        private string status;
+        
+        private CIMLogicalDiskStatusInfo statusInfo;
+        
+        private string systemCreationClassName;
+        
+        private string systemName;
+        
+        public CIMLogicalDiskAccess Access
+        {
+            get
+            {
+                return this.access;
+            }
+            set
+            {
+                this.access = value;
+            }
+        }
+        
+        public CIMLogicalDiskAvailability Availability
+        {
+            get
+            {
+                return this.availability;
+            }
+            set
+            {
+                this.availability = value;
+            }
+        }
+        
+        /// <summary>
+        /// Size of one block in bytes. BlockSize times NumberOfBlocks gives a byte count, for
+        /// example 512 × 2,097,152 = 1,073,741,824. The product of two ulong values can exceed the
+        /// ulong range and wraps silently in an unchecked context, so compute it checked or in
+        /// decimal.
+        /// </summary>
+        public ulong BlockSize
+        {
+            get
+            {
+                return this.blockSize;
+            }
+            set
+            {
+                this.blockSize = value;
+            }
+        }
+        
+        /// <summary>
+        /// The management class limits Caption to 64 characters; this setter does not enforce that
+        /// limit.
+        /// </summary>
+        [Constraint(MaximumLength=64)]
+        public string Caption
+        {
+            get
+            {
+                return this.caption;
+            }
+            set
+            {
+                this.caption = value;
+            }
+        }
+        
+        public CIMLogicalDiskConfigManagerErrorCode ConfigManagerErrorCode
+        {
+            get
+            {
+                return this.configManagerErrorCode;
+            }
+            set
+            {
+                this.configManagerErrorCode = value;
+            }
+        }
+        
+        public bool ConfigManagerUserConfig
+        {
+            get
+            {
+                return this.configManagerUserConfig;
+            }
+            set
+            {
+                this.configManagerUserConfig = value;
+            }
+        }
+        
+        /// <summary>
+        /// CreationClassName, DeviceID, SystemCreationClassName and SystemName are the keys of the
+        /// management class, and only all four together identify one instance.
+        /// </summary>
+        public string CreationClassName
+        {
+            get
+            {
+                return this.creationClassName;
+            }
+            set
+            {
+                this.creationClassName = value;
+            }
+        }
+        
+        public string Description
+        {
+            get
+            {
+                return this.description;
+            }
+            set
+            {
+                this.description = value;
+            }
+        }
+        
+        public string DeviceID
+        {
+            get
+            {
+                return this.deviceID;
+            }
+            set
+            {
+                this.deviceID = value;
+            }
+        }
+        
+        public bool ErrorCleared
+        {
+            get
+            {
+                return this.errorCleared;
+            }
+            set
+            {
+                this.errorCleared = value;
+            }
+        }
+        
+        public string ErrorDescription
+        {
+            get
+            {
+                return this.errorDescription;
+            }
+            set
+            {
+                this.errorDescription = value;
+            }
+        }
+        
+        public string ErrorMethodology
+        {
+            get
+            {
+                return this.errorMethodology;
+            }
+            set
+            {
+                this.errorMethodology = value;
+            }
+        }
+        
+        /// <summary>
+        /// Free space in bytes. Used space is Size minus FreeSpace, for example 500,107,862,016 −
+        /// 120,034,123,776 = 380,073,738,240 bytes. Both values are ulong, so if FreeSpace ever
+        /// exceeds Size the subtraction wraps to a huge number instead of going negative. Compare
+        /// the two before subtracting.
+        /// </summary>
+        public ulong FreeSpace
+        {
+            get
+            {
+                return this.freeSpace;
+            }
+            set
+            {
+                this.freeSpace = value;
+            }
+        }
+        
+        /// <summary>
+        /// The CIMTYPE qualifier marks the management property as a datetime, which travels as a
+        /// DMTF string shaped yyyymmddHHMMSS.mmmmmmsUUU, where UUU is the offset from UTC in
+        /// minutes. Nullable so an absent value can stay null instead of turning into a default
+        /// date.
+        /// </summary>
+        [Qualifier(Name="CIMTYPE", Data="datetime")]
+        public System.Nullable<System.DateTime> InstallDate
+        {
+            get
+            {
+                return this.installDate;
+            }
+            set
+            {
+                this.installDate = value;
+            }
+        }
+        
+        public uint LastErrorCode
+        {
+            get
+            {
+                return this.lastErrorCode;
+            }
+            set
+            {
+                this.lastErrorCode = value;
+            }
+        }
+        
+        public string Name
+        {
+            get
+            {
+                return this.name;
+            }
+            set
+            {
+                this.name = value;
+            }
+        }
+        
+        public ulong NumberOfBlocks
+        {
+            get
+            {
+                return this.numberOfBlocks;
+            }
+            set
+            {
+                this.numberOfBlocks = value;
+            }
+        }
+        
+        public string PNPDeviceID
+        {
+            get
+            {
+                return this.pnpDeviceID;
+            }
+            set
+            {
+                this.pnpDeviceID = value;
+            }
+        }
+        
+        /// <summary>
+        /// Null until assigned, so readers must handle null as well as an empty array.
+        /// </summary>
+        public CIMLogicalDiskPowerManagementCapabilities[] PowerManagementCapabilities
+        {
+            get
+            {
+                return this.powerManagementCapabilities;
+            }
+            set
+            {
+                this.powerManagementCapabilities = value;
+            }
+        }
+        
+        public bool PowerManagementSupported
+        {
+            get
+            {
+                return this.powerManagementSupported;
+            }
+            set
+            {
+                this.powerManagementSupported = value;
+            }
+        }
+        
+        public string Purpose
+        {
+            get
+            {
+                return this.purpose;
+            }
+            set
+            {
+                this.purpose = value;
+            }
+        }
+        
+        /// <summary>
+        /// Total size in bytes. Zero is also what a new instance holds before anything is assigned,
+        /// so a zero here cannot by itself tell an empty disk from one whose size was never set.
+        /// </summary>
+        public ulong Size
+        {
+            get
+            {
+                return this.size;
+            }
+            set
+            {
+                this.size = value;
+            }
+        }
+        
+        /// <summary>
+        /// The management class limits Status to 10 characters; this setter does not enforce that
+        /// limit.
+        /// </summary>
+        [Constraint(MaximumLength=10)]
+        public string Status
+        {
+            get
+            {
+                return this.status;
+            }
+            set
+            {
+                this.status = value;
+            }
+        }
+        
+        public CIMLogicalDiskStatusInfo StatusInfo
+        {
+            get
+            {
+                return this.statusInfo;
+            }
+            set
+            {
+                this.statusInfo = value;
+            }
+        }
+        
+        public string SystemCreationClassName
+        {
+            get
+            {
+                return this.systemCreationClassName;
+            }
+            set
+            {
+                this.systemCreationClassName = value;
+            }
+        }
+        
+        public string SystemName
+        {
+            get
+            {
+                return this.systemName;
+            }
+            set
+            {
+                this.systemName = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	/// <summary>
+	/// Maps this type to the WMI class CIM_MemoryMappedIO in root\CIMv2.
+	/// </summary>
+	[WMIClass(Namespace = @"root\CIMv2", Name = "CIM_MemoryMappedIO")]
+	public class CIMMemoryMappedIO
+    {
+        private string _Caption;
+
+        private string _CreationClassName;
+
+        private string _CSCreationClassName;
+
+        private string _CSName;
+
+        private string _Description;
+
+        private ulong _EndingAddress;
+
+        private DateTime? _InstallDate;
+
+        private string _Name;
+
+        private ulong _StartingAddress;
+
+        private string _Status;
+
+        [Constraint(MaximumLength = 64)]
+        public string Caption
+        {
+            get { return this._Caption; }
+            set { this._Caption = value; }
+        }
+
+        [Constraint(MaximumLength = 256)]
+        public string CreationClassName
+        {
+            get { return this._CreationClassName; }
+            set { this._CreationClassName = value; }
+        }
+
+        [Constraint(MaximumLength = 256)]
+        public string CSCreationClassName
+        {
+            get { return this._CSCreationClassName; }
+            set { this._CSCreationClassName = value; }
+        }
+
+        [Constraint(MaximumLength = 256)]
+        public string CSName
+        {
+            get { return this._CSName; }
+            set { this._CSName = value; }
+        }
+
+        public string Description
+        {
+            get { return this._Description; }
+            set { this._Description = value; }
+        }
+
+        /// <summary>
+        /// Nothing here keeps EndingAddress at or above StartingAddress. In unchecked C#
+        /// arithmetic, 0x0FFF - 0x1000 wraps to 0xFFFFFFFFFFFFFFFF, so check the order before
+        /// computing a span.
+        /// </summary>
+        public ulong EndingAddress
+        {
+            get { return this._EndingAddress; }
+            set { this._EndingAddress = value; }
+        }
+
+
+        /// <summary>
+        /// The value is null when WMI reports no install date.
+        /// </summary>
+        [Qualifier(Name = "CIMTYPE", Data = "datetime")]
+        public DateTime? InstallDate
+        {
+            get { return this._InstallDate; }
+            set { this._InstallDate = value; }
+        }
+
+        public string Name
+        {
+            get { return this._Name; }
+            set { this._Name = value; }
+        }
+
+        /// <summary>
+        /// ulong holds the full 64-bit address range. An unset value reads as 0.
+        /// </summary>
+        public ulong StartingAddress
+        {
+            get { return this._StartingAddress; }
+            set { this._StartingAddress = value; }
+        }
+
+        [Constraint(MaximumLength = 10)]
+        public string Status
+        {
+            get { return this._Status; }
+            set { this._Status = value; }
+        }
+    }
+}

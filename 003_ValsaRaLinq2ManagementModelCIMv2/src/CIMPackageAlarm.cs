@@ -1,0 +1,38 @@
+using ValsaRa.Linq2Management.Attributes;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Links an alarm device (Antecedent) to a physical package (Dependent). Each CIMTYPE qualifier
+    /// names the class its end refers to.
+    /// </summary>
+    [WMIClass(Name = "CIM_PackageAlarm", Namespace = "root\\CIMv2")]
+    public class CIMPackageAlarm
+    {
+        private short antecedent;
+        private short dependent;
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_AlarmDevice")]
+        public short Antecedent
+        {
+            get => antecedent;
+            set
+            {
+                antecedent = value;
+            }
+        }
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalPackage")]
+        public short Dependent
+        {
+            get
+            {
+                return dependent;
+            }
+            set
+            {
+                dependent = value;
+            }
+        }
+    }
+}

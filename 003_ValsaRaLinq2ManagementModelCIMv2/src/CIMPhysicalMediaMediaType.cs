@@ -1,0 +1,81 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Unknown = 0 and the rest follow by position, ending at TapeDSTLarge = 66. Names that begin
+    /// with a digit carry an underscore prefix, which does not change their count.
+    /// </summary>
+    public enum CIMPhysicalMediaMediaType : uint
+    {
+        Unknown = 0,
+        Other,
+        TapeCartridge,
+        QICCartridge,
+        AITCartridge,
+        DTFCartridge,
+        DATCartridge,
+        _8MmTapeCartridge,
+        _19MmTapeCartridge,
+        DLTCartridge,
+        HalfInchMagneticTapeCartridge,
+        CartridgeDisk,
+        JAZDisk,
+        ZIPDisk,
+        SyquestDisk,
+        WinchesterRemovableDisk,
+        CDROM,
+        CDROMXA,
+        CDI,
+        CDRecordable,
+        WORM,
+        MagnetoOptical,
+        DVD,
+        DVDRW,
+        DVDRAM,
+        DVDROM,
+        DVDVideo,
+        Divx,
+        FloppyDiskette,
+        HardDisk,
+        MemoryCard,
+        HardCopy,
+        ClikDisk,
+        CDRW,
+        CDDA,
+        CD,
+        DVDRecordable,
+        /// <summary>
+        /// The 2 suffix keeps this name distinct from DVDRW above, which has the same spelling;
+        /// they hold different values, 23 and 37.
+        /// </summary>
+        DVDRW2,
+        DVDAudio,
+        DVD5,
+        DVD9,
+        DVD10,
+        DVD18,
+        MagnetoOpticalRewriteable,
+        MagnetoOpticalWriteOnce,
+        MagnetoOpticalRewriteableLIMDOW,
+        PhaseChangeWriteOnce,
+        PhaseChangeRewriteable,
+        PhaseChangeDualRewriteable,
+        AblativeWriteOnce,
+        NearFieldRecording,
+        Miniqic,
+        Travan,
+        _8MmMetalParticle,
+        _8MmAdvancedMetalEvaporate,
+        NCTP,
+        LTOUltrium,
+        LTOAccelis,
+        _9TrackTape,
+        _18TrackTape,
+        _36TrackTape,
+        Magstar3590,
+        MagstarMP,
+        D2Tape,
+        TapeDSTSmall,
+        TapeDSTMedium,
+        TapeDSTLarge
+    }
+}

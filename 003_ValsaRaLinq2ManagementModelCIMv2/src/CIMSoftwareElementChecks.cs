@@ -1,0 +1,45 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "CIM_SoftwareElementChecks", Namespace = "root\\CIMv2")]
+	public class CIMSoftwareElementChecks
+	{
+		private short check;
+
+		private short element;
+
+		private CIMSoftwareElementChecksPhase phase;
+
+		/// <summary>
+		/// The qualifier gives the WMI-side type: a reference to CIM_Check.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
+        public short Check
+        {
+			get => check;
+			set => check = value;
+        }
+
+		/// <summary>
+		/// A reference to CIM_SoftwareElement.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SoftwareElement")]
+        public short Element
+        {
+			get => element;
+			set => element = value;
+        }
+
+        /// <summary>
+        /// Held as an enum, so an unset instance carries the enum's zero value.
+        /// </summary>
+        public CIMSoftwareElementChecksPhase Phase
+        {
+			get => phase;
+			set => phase = value;
+        }
+    }
+}

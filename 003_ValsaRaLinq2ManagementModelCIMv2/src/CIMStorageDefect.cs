@@ -1,0 +1,24 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /* BEGIN OUTPUT OF WmiClassGenerator */
+    ///<container>root\CIMv2:CIM_StorageDefect.</container>
+    [WMIClass(Name = "CIM_StorageDefect", Namespace = @"root\CIMv2")]
+    public class CIMStorageDefect
+    {
+			short _Error;
+		/// <summary>
+		/// Both members carry reference qualifiers, naming CIM_StorageError and CIM_StorageExtent,
+		/// yet each stores a short.
+		/// </summary>
+		[Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageError")]
+		public short Error {
+			get { return _Error; }
+			set { _Error = value; }
+		}		short _Extent;
+		[Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageExtent")]
+		public short Extent {
+			get { return _Extent; }
+			set { _Extent = value; }
+		}	}
+    /* END OUTPUT OF WmiClassGenerator */
+}

@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "CIM_SystemComponent", Namespace = "root\\CIMv2")]
+	public class CIMSystemComponent
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// The group end references CIM_System; the part end keeps the general
+		/// CIM_ManagedSystemElement reference.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_System")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+  /// <summary>
+  /// Install is 0 and Uninstall is 1.
+  /// </summary>
+  public enum Win32BindImageActionDirection : uint {
+    Install = 0,
+    Uninstall
+  }
+}

@@ -1,0 +1,37 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	/// <summary>
+	/// Both ends refer to Win32_ClassicCOMClass instances. Only the attribute's class name
+	/// distinguishes this type from Win32ComClassEmulator.
+	/// </summary>
+	[WMIClass(Name="Win32_ComClassAutoEmulator", Namespace="root\\CIMv2")]
+	public class Win32ComClassAutoEmulator
+	{
+		private short newVersion;
+		private short oldVersion;
+		[Qualifier(Name="CIMTYPE", Data="ref:Win32_ClassicCOMClass")]
+		public short NewVersion
+		{
+			get
+			{
+				return newVersion;
+			}
+			set
+			{
+				newVersion = value;
+			}
+		}
+		[Qualifier(Name="CIMTYPE", Data="ref:Win32_ClassicCOMClass")]
+		public short OldVersion
+		{
+			get
+			{
+				return oldVersion;
+			}
+			set
+			{
+				oldVersion = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,33 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	using System.Management;
+
+	/// <summary>
+	/// Numbering starts at 1 and each later member is one more than the one before, so Unknown is 2
+	/// and Quiesced is 21. There is no member for 0, so a raw 0 converts to an unnamed value.
+	/// </summary>
+	public enum Win32CurrentProbeAvailability : uint
+	{
+		Other = 1,
+		Unknown,
+		RunningFullPower,
+		Warning,
+		InTest,
+		NotApplicable,
+		PowerOff,
+		OffLine,
+		OffDuty,
+		Degraded,
+		NotInstalled,
+		InstallError,
+		PowerSaveUnknown,
+		PowerSaveLowPowerMode,
+		PowerSaveStandby,
+		PowerCycle,
+		PowerSaveWarning,
+		Paused,
+		NotReady,
+		NotConfigured,
+		Quiesced,
+	}
+}

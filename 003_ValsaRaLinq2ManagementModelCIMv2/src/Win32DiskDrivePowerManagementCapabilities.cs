@@ -1,0 +1,19 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	using System.Management;
+
+	/// <summary>
+	/// Values run from 0 to 7, taken from member order.
+	/// </summary>
+	public enum Win32DiskDrivePowerManagementCapabilities : uint
+	{
+		Unknown,
+		NotSupported,
+		Disabled,
+		Enabled,
+		PowerSavingModesEnteredAutomatically,
+		PowerStateSettable,
+		PowerCyclingSupported,
+		TimedPowerOnSupported,
+	}
+}

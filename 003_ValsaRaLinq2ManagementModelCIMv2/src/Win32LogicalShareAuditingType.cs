@@ -1,0 +1,16 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+    
+    
+    /// <summary>
+    /// The enumeration Win32_LogicalShareAuditing_AuditingType
+    /// </summary>
+    public enum Win32LogicalShareAuditingType : uint {
+        
+        /// <summary>
+        /// Zero is AuditSuccess, so a default value reads as AuditSuccess.
+        /// </summary>
+        AuditSuccess = 0,
+        
+        AuditFailure = 1,
+    }
+}

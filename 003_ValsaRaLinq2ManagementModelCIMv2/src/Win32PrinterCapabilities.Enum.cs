@@ -1,0 +1,32 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Each capability is a sequential code, not a bit flag, so members must not be combined with
+    /// bitwise operators.
+    /// </summary>
+    public enum Win32PrinterCapabilities : uint
+    {
+        Unknown = 0,
+        Other = 1,
+        ColorPrinting = 2,
+        DuplexPrinting = 3,
+        Copies = 4,
+        Collation = 5,
+        Stapling = 6,
+        TransparencyPrinting = 7,
+        Punch = 8,
+        Cover = 9,
+        Bind = 10,
+        BlackAndWhitePrinting = 11,
+        OneSided = 12,
+        TwoSidedLongEdge = 13,
+        TwoSidedShortEdge = 14,
+        Portrait = 15,
+        Landscape = 16,
+        ReversePortrait = 17,
+        ReverseLandscape = 18,
+        QualityHigh = 19,
+        QualityNormal = 20,
+        QualityLow = 21
+    }
+}

@@ -1,0 +1,31 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Same codes as the full capability list; these are sequential values, not flags.
+    /// </summary>
+    public enum Win32PrinterCurrentCapabilities : uint
+    {
+        Unknown = 0,
+        Other = 1,
+        ColorPrinting = 2,
+        DuplexPrinting = 3,
+        Copies = 4,
+        Collation = 5,
+        Stapling = 6,
+        TransparencyPrinting = 7,
+        Punch = 8,
+        Cover = 9,
+        Bind = 10,
+        BlackAndWhitePrinting = 11,
+        OneSided = 12,
+        TwoSidedLongEdge = 13,
+        TwoSidedShortEdge = 14,
+        Portrait = 15,
+        Landscape = 16,
+        ReversePortrait = 17,
+        ReverseLandscape = 18,
+        QualityHigh = 19,
+        QualityNormal = 20,
+        QualityLow = 21
+    }
+}

@@ -1,0 +1,34 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+    using System.Management;
+    
+    
+    /// <summary>
+    /// Links a Win32_Printer end (Antecedent) to a Win32_Share end (Dependent); each CIMTYPE
+    /// qualifier records the class that end refers to.
+    /// </summary>
+    [WMIClass(Name="Win32_PrinterShare", Namespace="root\\CIMv2")]
+    public class Win32PrinterShare {
+        private short antecedent;
+        private short dependent;
+        
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_Printer")]
+        public short Antecedent {
+            get {
+                return this.antecedent;
+            }
+            set {
+                this.antecedent = value;
+            }
+        }
+        
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_Share")]
+        public short Dependent {
+            get {
+                return this.dependent;
+            }
+            set {
+                this.dependent = value;
+            }
+        }
+    }
+}

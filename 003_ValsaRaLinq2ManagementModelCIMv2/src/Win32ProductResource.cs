@@ -1,0 +1,30 @@
+using System.Management;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Each property's CIMTYPE qualifier names the class it references: Win32_Product and
+    /// Win32_MSIResource.
+    /// </summary>
+    [WMIClass(Name = "Win32_ProductResource", Namespace = @"root\CIMv2")]
+    public class Win32ProductResource
+    {
+        short productValue;
+
+        short resourceValue;
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Product")]
+        public short Product
+        {
+            get { return productValue; }
+            set { productValue = value; }
+        }
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_MSIResource")]
+        public short Resource
+        {
+            get { return resourceValue; }
+            set { resourceValue = value; }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    using System.Management;
+    
+    
+    /// <summary>Represents the CIM class Win32_SessionProcess</summary>
+    [WMIClass(Name="Win32_SessionProcess", Namespace="root\\CIMv2")]
+    public class Win32SessionProcess
+    {
+        
+        /// <summary>
+        /// The Win32_LogonSession end, per the qualifier. It defaults to 0, and assignments are not
+        /// validated.
+        /// </summary>
+        private short antecedentField;
+        
+        /// <summary>
+        /// The Win32_Process end. Reads do no lookup and return the stored short.
+        /// </summary>
+        private short dependentField;
+        
+        /// <summary>Gets or sets the value of the property Antecedent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogonSession")]
+        public short Antecedent
+        {
+            get
+            {
+                return this.antecedentField;
+            }
+            set
+            {
+                this.antecedentField = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the value of the property Dependent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_Process")]
+        public short Dependent
+        {
+            get
+            {
+                return this.dependentField;
+            }
+            set
+            {
+                this.dependentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using ValsaRa.Linq2Management.Attributes;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Links a shadow provider (Antecedent) to a shadow copy (Dependent). Each CIMTYPE qualifier
+    /// names the class its end refers to.
+    /// </summary>
+    [WMIClass(Name = "Win32_ShadowBy", Namespace = "root\\CIMv2")]
+    public class Win32ShadowBy
+    {
+        private short antecedent;
+        private short dependent;
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ShadowProvider")]
+        public short Antecedent
+        {
+            get => antecedent;
+            set
+            {
+                antecedent = value;
+            }
+        }
+
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ShadowCopy")]
+        public short Dependent
+        {
+            get
+            {
+                return dependent;
+            }
+            set
+            {
+                dependent = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    using System.Management;
+    
+    
+    /// <summary>Represents the CIM class Win32_SoftwareFeatureParent</summary>
+    [WMIClass(Name="Win32_SoftwareFeatureParent", Namespace="root\\CIMv2")]
+    public class Win32SoftwareFeatureParent
+    {
+        
+        /// <summary>
+        /// Both ends reference Win32_SoftwareFeature, so an instance links two objects of the same
+        /// class. Nothing here stops the two values from being equal.
+        /// </summary>
+        private short antecedentField;
+        
+        /// <summary>
+        /// The child end, by the class name. It defaults to 0, and the setter stores the value as
+        /// given.
+        /// </summary>
+        private short dependentField;
+        
+        /// <summary>Gets or sets the value of the property Antecedent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature")]
+        public short Antecedent
+        {
+            get
+            {
+                return this.antecedentField;
+            }
+            set
+            {
+                this.antecedentField = value;
+            }
+        }
+        
+        /// <summary>Gets or sets the value of the property Dependent</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature")]
+        public short Dependent
+        {
+            get
+            {
+                return this.dependentField;
+            }
+            set
+            {
+                this.dependentField = value;
+            }
+        }
+    }
+}

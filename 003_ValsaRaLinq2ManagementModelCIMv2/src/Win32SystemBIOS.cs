@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "Win32_SystemBIOS", Namespace = "root\\CIMv2")]
+	public class Win32SystemBIOS
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// The group end references Win32_ComputerSystem and the part end Win32_BIOS; the
+		/// qualifiers carry those WMI types.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_BIOS")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Management;
+using ValsaRa.Linq2Management.Misc;
+using ValsaRa.Linq2Management.WMIHelpers;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	[WMIClass(Name = "Win32_SystemLoadOrderGroups", Namespace = "root\\CIMv2")]
+	public class Win32SystemLoadOrderGroups
+	{
+		private short groupComponent;
+
+		private short partComponent;
+
+		/// <summary>
+		/// The group end references Win32_ComputerSystem and the part end Win32_LoadOrderGroup; the
+		/// qualifiers carry those WMI types.
+		/// </summary>
+		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
+        public short GroupComponent
+        {
+			get => groupComponent;
+			set => groupComponent = value;
+        }
+
+		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LoadOrderGroup")]
+
+        public short PartComponent
+        {
+			get => partComponent;
+			set => partComponent = value;
+        }
+    }
+}

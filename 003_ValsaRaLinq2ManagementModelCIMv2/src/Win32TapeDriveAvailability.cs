@@ -1,0 +1,34 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Codes start at 1, so default(...) is 0, which has no name here. Check for undefined values
+    /// before treating 0 as meaningful.
+    /// </summary>
+    public enum Win32TapeDriveAvailability : uint
+    {
+        Other = 1,
+        Unknown = 2,
+        RunningFullPower = 3,
+        Warning = 4,
+        InTest = 5,
+        NotApplicable = 6,
+        PowerOff = 7,
+        OffLine = 8,
+        OffDuty = 9,
+        Degraded = 10,
+        NotInstalled = 11,
+        InstallError = 12,
+        PowerSaveUnknown = 13,
+        PowerSaveLowPowerMode = 14,
+        PowerSaveStandby = 15,
+        /// <summary>
+        /// 0x10 is 16. Hex and decimal are mixed, but the sequence runs without a gap from 1 to 21.
+        /// </summary>
+        PowerCycle = 0x10,
+        PowerSaveWarning = 0x11,
+        Paused = 0x12,
+        NotReady = 0x13,
+        NotConfigured = 20,
+        Quiesced = 0x15
+    }
+}

@@ -1,0 +1,17 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Values 0 to 7 are all explicit, so the declaration order has no effect on the codes.
+    /// </summary>
+    public enum Win32TemperatureProbePowerManagementCapabilities : uint
+    {
+        Disabled = 2,
+        Enabled = 3,
+        NotSupported = 1,
+        Unknown = 0,
+        PowerCyclingSupported = 6,
+        PowerSavingModesEnteredAutomatically = 4,
+        PowerStateSettable = 5,
+        TimedPowerOnSupported = 7
+    }
+}

@@ -1,0 +1,21 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// Months are 1-based, from January at 1 to December at 12. 0 is unnamed.
+    /// </summary>
+    public enum Win32TimeZoneStandardMonth : uint
+    {
+        April = 4,
+        August = 8,
+        December = 12,
+        February = 2,
+        January = 1,
+        July = 7,
+        June = 6,
+        March = 3,
+        May = 5,
+        November = 11,
+        October = 10,
+        September = 9
+    }
+}

@@ -1,0 +1,14 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>
+    /// 0 is unnamed. Codes run from 1 to 5.
+    /// </summary>
+    public enum Win32USBControllerStatusInfo : uint
+    {
+        Disabled = 4,
+        Enabled = 3,
+        NotApplicable = 5,
+        Other = 1,
+        Unknown = 2
+    }
+}

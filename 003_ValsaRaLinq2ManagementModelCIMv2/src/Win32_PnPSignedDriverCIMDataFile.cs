@@ -1,0 +1,6 @@
+using System.Linq.Expressions;
+using System.Management;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2 
+{
+}

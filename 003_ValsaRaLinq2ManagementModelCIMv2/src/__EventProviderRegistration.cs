@@ -1,0 +1,46 @@
+using System.Management;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+    /// <summary>__EventProviderRegistration</summary>
+    [WMIClass(Name = "__EventProviderRegistration", Namespace = @"root\CIMv2")]
+    public class __EventProviderRegistration
+    {
+        /// <summary>
+        /// Plain holder for __EventProviderRegistration. EventQueryList is stored by reference with
+        /// no copy, and null when unset is distinct from empty.
+        /// </summary>
+        private string[] eventQueryList;
+
+        /// <summary>
+        /// Provider keeps the assigned short unchanged and reads 0 if never set.
+        /// </summary>
+        private short provider;
+
+        /// <summary>EventQueryList</summary>
+        public string[] EventQueryList
+        {
+            get
+            {
+                return eventQueryList;
+            }
+            set
+            {
+                eventQueryList = value;
+            }
+        }
+        /// <summary>Provider</summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
+        public short Provider
+        {
+            get
+            {
+                return provider;
+            }
+            set
+            {
+                provider = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Management;
+using ValsaRa.Linq2Management.Model.CIMv2;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+    /// <summary>
+    /// Class __EventQueueOverflowEvent <para> Indicates that some types of events are being dropped due to resource limitations. </para>
+    /// </summary>
+    [WMIClass(Name="__EventQueueOverflowEvent", Namespace="root\\CIMv2")]
+    public class __EventQueueOverflowEvent {
+        /// <summary>
+        /// CurrentQueueSize. <para> Size of the queue the consumer allows.  This property cannot be related with QOS properties. </para>
+        /// </summary>
+        public uint CurrentQueueSize { get; set; }
+
+        /// <summary>
+        /// Event. <para> Event that is affected. </para>
+        /// </summary>
+        public object Event { get; set; }
+
+        /// <summary>
+        /// IntendedConsumer. <para> Consumer relation associated with this event. </para>
+        /// </summary>
+        [Qualifier(Name="CIMTYPE", Data="ref:__EventConsumer")]
+        public short IntendedConsumer { get; set; }
+
+        /// <summary>
+        /// SECURITYDESCRIPTOR. <para> The CIM event provider may store information about the security requirements required for this particular event in this read-only property. </para>
+        /// </summary>
+        [Qualifier(Name="CIMTYPE", Data="uint8")]
+        public byte[] SECURITYDESCRIPTOR { get; set; }
+
+        /// <summary>
+        /// TIME_CREATED. <para> Time this provider generated the event, expressed as a UTC time. </para>
+        /// </summary>
+        public ulong TIMECREATED { get; set; }
+    }
+}

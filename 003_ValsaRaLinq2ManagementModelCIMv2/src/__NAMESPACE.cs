@@ -1,0 +1,13 @@
+using ValsaRa.Linq2Management.Management.Attributes;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	/// <summary>
+	/// Mirrors __NAMESPACE in root\CIMv2. Name is its only mapped property.
+	/// </summary>
+	[WMIClass(Name="__NAMESPACE", Namespace="root\\CIMv2")]
+	public class __NAMESPACE
+	{
+		public string Name { get; set; }
+	}
+}

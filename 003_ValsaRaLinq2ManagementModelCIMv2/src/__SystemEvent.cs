@@ -1,0 +1,21 @@
+using System.Management;
+using ValsaRa.Linq2Management.Model.CIMv2;
+
+namespace ValsaRa.Linq2Management.Model.CIMv2 {
+    /// <summary>
+    /// Class __SystemEvent <para> Generic superclass for all event notifications. </para>
+    /// </summary>
+    [WMIClass(Name="__SystemEvent", Namespace="root\\CIMv2")]
+    public class __SystemEvent {
+        /// <summary>
+        /// SECURITYDESCRIPTOR. <para> The CIM event provider may store information about the security requirements required for this particular event in this read-only property. </para>
+        /// </summary>
+        [Qualifier(Name="CIMTYPE", Data="uint8")]
+        public byte[] SECURITYDESCRIPTOR { get; set; }
+
+        /// <summary>
+        /// TIME_CREATED. <para> Time this provider generated the event, expressed as a UTC time. </para>
+        /// </summary>
+        public ulong TIMECREATED { get; set; }
+    }
+}
