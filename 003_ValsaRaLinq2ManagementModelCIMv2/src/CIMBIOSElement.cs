@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -119,7 +119,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Caption
         ///     - CIM_BIOSElement::Caption
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 64)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
         public System.String Caption
         {
             // The 64-character MaximumLength is carried only by the Constraint attribute. These
@@ -186,7 +186,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallDate
         ///     - CIM_BIOSElement::InstallDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> InstallDate
         {
@@ -347,7 +347,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Status
         ///     - CIM_BIOSElement::Status
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 10)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
         public System.String Status
         {
             // Status has a MaximumLength of 10 in its Constraint attribute only. An 11-character

@@ -1,4 +1,3 @@
-using ValsaRa.Management;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2

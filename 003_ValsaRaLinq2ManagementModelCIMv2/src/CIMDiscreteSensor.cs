@@ -1,6 +1,5 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
-    using ValsaRa.Linq2Management.Collections;
     using System;
     using System.Management;
 

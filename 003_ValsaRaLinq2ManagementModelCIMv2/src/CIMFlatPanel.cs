@@ -14,7 +14,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string caption;
 
-		private CIMFlatPanelConfigManagerErrorCode configManagerErrorCode;
+		private CIMDisplayConfigManagerErrorCode configManagerErrorCode;
 
 		private bool configManagerUserConfig;
 
@@ -44,7 +44,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string pnpDeviceID;
 
-		private CIMFlatPanelPowerManagementCapabilities[] powerManagementCapabilities;
+		private CIMDisplayPowerManagementCapabilities[] powerManagementCapabilities;
 
 		private bool powerManagementSupported;
 
@@ -52,7 +52,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string status;
 
-		private CIMFlatPanelStatusInfo statusInfo;
+		private CIMDisplayStatusInfo statusInfo;
 
 		private bool supportsColor;
 
@@ -95,7 +95,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		public CIMFlatPanelConfigManagerErrorCode ConfigManagerErrorCode
+		public CIMDisplayConfigManagerErrorCode ConfigManagerErrorCode
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The getter hands back the stored array itself, so changing its elements changes this
 		/// object; null when never set.
 		/// </summary>
-		public CIMFlatPanelPowerManagementCapabilities[] PowerManagementCapabilities
+		public CIMDisplayPowerManagementCapabilities[] PowerManagementCapabilities
 		{
 			get
 			{
@@ -337,7 +337,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		public CIMFlatPanelStatusInfo StatusInfo
+		public CIMDisplayStatusInfo StatusInfo
 		{
 			get
 			{

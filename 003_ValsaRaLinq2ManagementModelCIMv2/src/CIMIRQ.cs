@@ -8,7 +8,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Namespace = @"root\CIMv2", Name = "CIM_IRQ")]
 	public class CIMIRQ
     {
-        private CIMIRQAvailability _Availability;
+        private Win32IRQResourceAvailability _Availability;
 
         private string _Caption;
 
@@ -30,15 +30,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string _Status;
 
-        private CIMIRQTriggerLevel _TriggerLevel;
+        private Win32IRQResourceTriggerLevel _TriggerLevel;
 
-        private CIMIRQTriggerType _TriggerType;
+        private Win32IRQResourceTriggerType _TriggerType;
 
         /// <summary>
         /// Enum fields default to the underlying zero value. When Availability is not set, it holds
         /// 0 whether or not the enum names that value.
         /// </summary>
-        public CIMIRQAvailability Availability
+        public Win32IRQResourceAvailability Availability
         {
             get { return this._Availability; }
             set { this._Availability = value; }
@@ -125,13 +125,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// As with Availability, an unset trigger level or type holds the enum's zero value.
         /// Casting any other uint into these enums is allowed and is not checked here.
         /// </summary>
-        public CIMIRQTriggerLevel TriggerLevel
+        public Win32IRQResourceTriggerLevel TriggerLevel
         {
             get { return this._TriggerLevel; }
             set { this._TriggerLevel = value; }
         }
 
-        public CIMIRQTriggerType TriggerType
+        public Win32IRQResourceTriggerType TriggerType
         {
             get { return this._TriggerType; }
             set { this._TriggerType = value; }

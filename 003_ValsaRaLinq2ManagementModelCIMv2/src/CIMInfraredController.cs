@@ -1,4 +1,3 @@
-using ValsaRa.Utility;
 using System;
 using System.Dynamic;
 using System.Linq.Expressions;
@@ -16,14 +15,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// An enum field is a value type, so an unfilled object reads the enum's zero value, never
         /// null.
         /// </summary>
-        private CIMInfraredControllerAvailability availability;
+        private CIMControllerAvailability availability;
         
         /// <summary>
         /// Null until assigned, and never an empty string by default.
         /// </summary>
         private string caption;
         
-        private CIMInfraredControllerConfigManagerErrorCode configManagerErrorCode;
+        private CIMControllerConfigManagerErrorCode configManagerErrorCode;
         
         /// <summary>
         /// An unassigned bool reads false, just like a reported false.
@@ -60,14 +59,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// Null until assigned. Callers must handle both null and an empty array before indexing.
         /// </summary>
-        private CIMInfraredControllerPowerManagementCapabilities[] powerManagementCapabilities;
+        private CIMControllerPowerManagementCapabilities[] powerManagementCapabilities;
         
         /// <summary>
         /// Independent of powerManagementCapabilities, since nothing here keeps the two consistent.
         /// </summary>
         private bool powerManagementSupported;
         
-        private CIMInfraredControllerProtocolSupported protocolSupported;
+        private CIMControllerProtocolSupported protocolSupported;
         
         /// <summary>
         /// The property declares at most 10 characters, and the longest listed status, "Pred Fail",
@@ -75,7 +74,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// </summary>
         private string status;
         
-        private CIMInfraredControllerStatusInfo statusInfo;
+        private CIMControllerStatusInfo statusInfo;
         
         private string systemCreationClassName;
         
@@ -86,7 +85,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// Availability and Status Information.
         /// </summary>
-        public CIMInfraredControllerAvailability Availability {
+        public CIMControllerAvailability Availability {
             get {
                 return this.availability;
             }
@@ -113,7 +112,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// Config Manager Error Code
         /// </summary>
-        public CIMInfraredControllerConfigManagerErrorCode ConfigManagerErrorCode {
+        public CIMControllerConfigManagerErrorCode ConfigManagerErrorCode {
             get {
                 return this.configManagerErrorCode;
             }
@@ -260,7 +259,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// PowerManagementCapabilities property
         /// </summary>
-        public CIMInfraredControllerPowerManagementCapabilities[] PowerManagementCapabilities {
+        public CIMControllerPowerManagementCapabilities[] PowerManagementCapabilities {
             get {
                 // Hands out the stored array, not a copy, so element edits by the caller change
                 // this object.
@@ -288,7 +287,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// Protocol Supported
         /// </summary>
-        public CIMInfraredControllerProtocolSupported ProtocolSupported {
+        public CIMControllerProtocolSupported ProtocolSupported {
             get {
                 return this.protocolSupported;
             }
@@ -314,7 +313,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// <summary>
         /// StatusInfo property
         /// </summary>
-        public CIMInfraredControllerStatusInfo StatusInfo {
+        public CIMControllerStatusInfo StatusInfo {
             get {
                 return this.statusInfo;
             }

@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Defaults to the enum's zero value if never filled.
         /// </summary>
-        private CIMInstCreationPerceivedSeverity _PerceivedSeverity;
+        private CIMClassIndicationPerceivedSeverity _PerceivedSeverity;
 
         private string _SequenceContext;
 
@@ -106,7 +106,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMInstCreationPerceivedSeverity PerceivedSeverity
+        public CIMClassIndicationPerceivedSeverity PerceivedSeverity
         {
             get
             {

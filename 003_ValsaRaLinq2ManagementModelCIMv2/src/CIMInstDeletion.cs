@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Defaults to the enum's zero value when not filled.
         /// </summary>
-        private CIMInstDeletionPerceivedSeverity _PerceivedSeverity;
+        private CIMClassIndicationPerceivedSeverity _PerceivedSeverity;
 
         private string _SequenceContext;
 
@@ -106,7 +106,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMInstDeletionPerceivedSeverity PerceivedSeverity
+        public CIMClassIndicationPerceivedSeverity PerceivedSeverity
         {
             get
             {

@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Reads as the enum's zero value when not set.
         /// </summary>
-        private CIMInstIndicationPerceivedSeverity _PerceivedSeverity;
+        private CIMClassIndicationPerceivedSeverity _PerceivedSeverity;
 
         private string _SequenceContext;
 
@@ -106,7 +106,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMInstIndicationPerceivedSeverity PerceivedSeverity
+        public CIMClassIndicationPerceivedSeverity PerceivedSeverity
         {
             get
             {

@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Reads as the enum's zero value when unset.
         /// </summary>
-        private CIMInstModificationPerceivedSeverity _PerceivedSeverity;
+        private CIMClassIndicationPerceivedSeverity _PerceivedSeverity;
 
         /// <summary>
         /// This is the only instance record here with a before-state. Like SourceInstance it is
@@ -111,7 +111,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMInstModificationPerceivedSeverity PerceivedSeverity
+        public CIMClassIndicationPerceivedSeverity PerceivedSeverity
         {
             get
             {

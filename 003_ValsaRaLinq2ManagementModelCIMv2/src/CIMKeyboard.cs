@@ -13,8 +13,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Properties
         #region Availability Property implementation
-        private CIMKeyboardAvailability _Availability;
-        public CIMKeyboardAvailability Availability
+        private Win32KeyboardAvailability _Availability;
+        public Win32KeyboardAvailability Availability
         {
             get
             {
@@ -46,8 +46,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         #endregion
         #region ConfigManagerErrorCode Property implementation
-        private CIMKeyboardConfigManagerErrorCode _ConfigManagerErrorCode;
-        public CIMKeyboardConfigManagerErrorCode ConfigManagerErrorCode
+        private Win32KeyboardConfigManagerErrorCode _ConfigManagerErrorCode;
+        public Win32KeyboardConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -248,8 +248,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         #endregion
         #region Password Property implementation
-        private CIMKeyboardPassword _Password;
-        public CIMKeyboardPassword Password
+        private Win32KeyboardPassword _Password;
+        public Win32KeyboardPassword Password
         {
             get
             {
@@ -280,8 +280,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The same array instance is returned that was stored, so edits through either reference
         /// show in both. The default is null, not an empty array.
         /// </summary>
-        private CIMKeyboardPowerManagementCapabilities[] _PowerManagementCapabilities;
-        public CIMKeyboardPowerManagementCapabilities[] PowerManagementCapabilities
+        private Win32KeyboardPowerManagementCapabilities[] _PowerManagementCapabilities;
+        public Win32KeyboardPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -330,8 +330,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         #endregion
         #region StatusInfo Property implementation
-        private CIMKeyboardStatusInfo _StatusInfo;
-        public CIMKeyboardStatusInfo StatusInfo
+        private Win32KeyboardStatusInfo _StatusInfo;
+        public Win32KeyboardStatusInfo StatusInfo
         {
             get
             {

@@ -13,9 +13,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// An enum field never assigned holds the enum's zero value, which cannot be told apart
         /// from a reported zero.
         /// </summary>
-        private CIMLogicalDeviceAvailability availability;
+        private CIMMediaAccessDeviceAvailability availability;
         private string caption;
-        private CIMLogicalDeviceConfigManagerErrorCode configManagerErrorCode;
+        private CIMMediaAccessDeviceConfigManagerErrorCode configManagerErrorCode;
         /// <summary>
         /// bool and uint fields cannot be null. Unassigned, they read false or 0, so those values
         /// alone do not show that the device reported them.
@@ -30,14 +30,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private uint lastErrorCode;
         private string name;
         private string pnpDeviceID;
-        private CIMLogicalDevicePowerManagementCapabilities[] powerManagementCapabilities;
+        private CIMMediaAccessDevicePowerManagementCapabilities[] powerManagementCapabilities;
         private bool powerManagementSupported;
         private string status;
-        private CIMLogicalDeviceStatusInfo statusInfo;
+        private CIMMediaAccessDeviceStatusInfo statusInfo;
         private string systemCreationClassName;
         private string systemName;
 
-        public CIMLogicalDeviceAvailability Availability
+        public CIMMediaAccessDeviceAvailability Availability
         {
             get => availability;
             set => availability = value;
@@ -53,7 +53,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set => caption = value;
         }
 
-        public CIMLogicalDeviceConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMMediaAccessDeviceConfigManagerErrorCode ConfigManagerErrorCode
         {
             get => configManagerErrorCode;
             set => configManagerErrorCode = value;
@@ -127,7 +127,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Null when never assigned, so check it before enumerating.
         /// </summary>
-        public CIMLogicalDevicePowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMMediaAccessDevicePowerManagementCapabilities[] PowerManagementCapabilities
         {
             get => powerManagementCapabilities;
             set => powerManagementCapabilities = value;
@@ -149,7 +149,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set => status = value;
         }
 
-        public CIMLogicalDeviceStatusInfo StatusInfo
+        public CIMMediaAccessDeviceStatusInfo StatusInfo
         {
             get => statusInfo;
             set => statusInfo = value;

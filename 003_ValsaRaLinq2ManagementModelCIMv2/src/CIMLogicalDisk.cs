@@ -14,15 +14,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMLogicalDisk
     {
         
-        private CIMLogicalDiskAccess access;
+        private CIMStorageExtentAccess access;
         
-        private CIMLogicalDiskAvailability availability;
+        private CIMStorageExtentAvailability availability;
         
         private ulong blockSize;
         
         private string caption;
         
-        private CIMLogicalDiskConfigManagerErrorCode configManagerErrorCode;
+        private CIMStorageExtentConfigManagerErrorCode configManagerErrorCode;
         
         private bool configManagerUserConfig;
         
@@ -50,7 +50,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string pnpDeviceID;
         
-        private CIMLogicalDiskPowerManagementCapabilities[] powerManagementCapabilities;
+        private CIMStorageExtentPowerManagementCapabilities[] powerManagementCapabilities;
         
         private bool powerManagementSupported;
         
@@ -60,13 +60,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string status;
         
-        private CIMLogicalDiskStatusInfo statusInfo;
+        private CIMStorageExtentStatusInfo statusInfo;
         
         private string systemCreationClassName;
         
         private string systemName;
         
-        public CIMLogicalDiskAccess Access
+        public CIMStorageExtentAccess Access
         {
             get
             {
@@ -78,7 +78,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMLogicalDiskAvailability Availability
+        public CIMStorageExtentAvailability Availability
         {
             get
             {
@@ -125,7 +125,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMLogicalDiskConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMStorageExtentConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -313,7 +313,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Null until assigned, so readers must handle null as well as an empty array.
         /// </summary>
-        public CIMLogicalDiskPowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMStorageExtentPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -382,7 +382,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMLogicalDiskStatusInfo StatusInfo
+        public CIMStorageExtentStatusInfo StatusInfo
         {
             get
             {

@@ -13,12 +13,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         // Properties
 
-        CIMMagnetoOpticalDriveAvailability availability;
+        CIMMediaAccessDeviceAvailability availability;
         /// <summary>
         /// The enum field starts at its zero value. An instance whose Availability was never set
         /// reports whichever member equals zero, if any.
         /// </summary>
-        public CIMMagnetoOpticalDriveAvailability Availability
+        public CIMMediaAccessDeviceAvailability Availability
         {
             get { return availability; }
             set { availability = value; }
@@ -28,8 +28,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Arrays are stored by reference exactly as given. Later changes to the caller's array
         /// show up here, and null stays null.
         /// </summary>
-        CIMMagnetoOpticalDriveCapabilities[] capabilities;
-        public CIMMagnetoOpticalDriveCapabilities[] Capabilities
+        CIMMediaAccessDeviceCapabilities[] capabilities;
+        public CIMMediaAccessDeviceCapabilities[] Capabilities
         {
             get { return capabilities; }
             set { capabilities = value; }

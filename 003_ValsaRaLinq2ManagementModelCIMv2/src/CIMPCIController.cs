@@ -1,4 +1,3 @@
-using ValsaRa.Utility;
 using System;
 using System.Dynamic;
 using System.Linq.Expressions;

@@ -100,7 +100,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// The 64-character limit is attribute data; the setter stores a longer string unchanged.
         /// </summary>
-        [Model.CIMv2.Constraint(MaximumLength = 64)]
+        [Model.Constraint(MaximumLength = 64)]
         public string Caption
         {
             get
@@ -290,7 +290,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Tagged as a CIM datetime. Null means no date is held and differs from every real
         /// DateTime, DateTime.MinValue included.
         /// </summary>
-        [Model.CIMv2.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+        [Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
         public DateTime? InstallDate
         {
             get
@@ -445,7 +445,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// At most ten characters, as attribute data only; the setter does not enforce it.
         /// </summary>
-        [Model.CIMv2.Constraint(MaximumLength = 10)]
+        [Model.Constraint(MaximumLength = 10)]
         public string Status
         {
             get
@@ -493,7 +493,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Same CIM datetime tagging as InstallDate; null means no reset time is held.
         /// </summary>
-        [Model.CIMv2.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+        [Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
         public DateTime? TimeOfLastReset
         {
             get

@@ -1,6 +1,5 @@
 using System;
 using System.Management;
-using ValsaRa.Linq2Management.Utils;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -1,4 +1,3 @@
-using WindowsManagement.Linq;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

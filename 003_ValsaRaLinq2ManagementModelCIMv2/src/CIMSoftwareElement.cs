@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -114,7 +114,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Caption
         ///     - CIM_SoftwareElement::Caption
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 64)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
         public System.String Caption
         {
             // The MaximumLength of 64 lives only in the Constraint attribute. Neither accessor
@@ -181,7 +181,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallDate
         ///     - CIM_SoftwareElement::InstallDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> InstallDate
         {
@@ -321,7 +321,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Status
         ///     - CIM_SoftwareElement::Status
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 10)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
         public System.String Status
         {
             // Status is limited to 10 characters by its Constraint attribute only. An 11-character

@@ -44,13 +44,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Not nullable, so an unset power state reads as the enum's zero value rather than as
         /// missing. ResetCapability works the same way.
         /// </summary>
-        private CIMUnitaryComputerSystemPowerState powerStateField;
+        private Win32ComputerSystemPowerState powerStateField;
 
         private string primaryOwnerContactField;
 
         private string primaryOwnerNameField;
 
-        private CIMUnitaryComputerSystemResetCapability resetCapabilityField;
+        private Win32ComputerSystemResetCapability resetCapabilityField;
 
         private string[] rolesField;
 
@@ -185,7 +185,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMUnitaryComputerSystemPowerState PowerState
+        public Win32ComputerSystemPowerState PowerState
         {
             get
             {
@@ -222,7 +222,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMUnitaryComputerSystemResetCapability ResetCapability
+        public Win32ComputerSystemResetCapability ResetCapability
         {
             get
             {

@@ -13,8 +13,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Properties
         #region Availability Property implementation
-        private CIMUserDeviceAvailability _Availability;
-        public CIMUserDeviceAvailability Availability
+        private CIMPointingDeviceAvailability _Availability;
+        public CIMPointingDeviceAvailability Availability
         {
             get
             {
@@ -46,8 +46,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         #endregion
         #region ConfigManagerErrorCode Property implementation
-        private CIMUserDeviceConfigManagerErrorCode _ConfigManagerErrorCode;
-        public CIMUserDeviceConfigManagerErrorCode ConfigManagerErrorCode
+        private CIMPointingDeviceConfigManagerErrorCode _ConfigManagerErrorCode;
+        public CIMPointingDeviceConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -232,8 +232,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The getter returns the stored array itself, so changing its elements changes this
         /// object. It is null, not empty, until assigned.
         /// </summary>
-        private CIMUserDevicePowerManagementCapabilities[] _PowerManagementCapabilities;
-        public CIMUserDevicePowerManagementCapabilities[] PowerManagementCapabilities
+        private CIMPointingDevicePowerManagementCapabilities[] _PowerManagementCapabilities;
+        public CIMPointingDevicePowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -283,8 +283,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         #endregion
         #region StatusInfo Property implementation
-        private CIMUserDeviceStatusInfo _StatusInfo;
-        public CIMUserDeviceStatusInfo StatusInfo
+        private CIMPointingDeviceStatusInfo _StatusInfo;
+        public CIMPointingDeviceStatusInfo StatusInfo
         {
             get
             {

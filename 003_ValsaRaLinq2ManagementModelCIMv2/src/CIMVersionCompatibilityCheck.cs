@@ -36,9 +36,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The state and target fields start at enum value 0, even if the enum has no member for
         /// it.
         /// </summary>
-        private CIMVersionCompatibilityCheckSoftwareElementState SoftwareElementStateField;
+        private CIMCheckSoftwareElementState SoftwareElementStateField;
 
-        private CIMVersionCompatibilityCheckTargetOperatingSystem TargetOperatingSystemField;
+        private CIMCheckTargetOperatingSystem TargetOperatingSystemField;
 
         /// <summary>
         /// The version is kept as text. Ordinal string comparison misorders it, putting "10.0"
@@ -154,7 +154,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMVersionCompatibilityCheckSoftwareElementState SoftwareElementState
+        public CIMCheckSoftwareElementState SoftwareElementState
         {
             get
             {
@@ -166,7 +166,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public CIMVersionCompatibilityCheckTargetOperatingSystem TargetOperatingSystem
+        public CIMCheckTargetOperatingSystem TargetOperatingSystem
         {
             get
             {

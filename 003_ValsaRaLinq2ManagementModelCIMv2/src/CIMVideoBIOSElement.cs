@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -78,7 +78,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Private variable backing property SoftwareElementState
         /// </summary>
-        private ValsaRa.Linq2Management.Model.CIMv2.CIMVideoBIOSElementSoftwareElementState softwareElementState;
+        private ValsaRa.Linq2Management.Model.CIMv2.CIMSoftwareElementSoftwareElementState softwareElementState;
 
         /// <summary>
         /// Private variable backing property Status
@@ -88,7 +88,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Private variable backing property TargetOperatingSystem
         /// </summary>
-        private ValsaRa.Linq2Management.Model.CIMv2.CIMVideoBIOSElementTargetOperatingSystem targetOperatingSystem;
+        private ValsaRa.Linq2Management.Model.CIMv2.CIMSoftwareElementTargetOperatingSystem targetOperatingSystem;
 
         /// <summary>
         /// Private variable backing property Version
@@ -118,7 +118,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Caption
         ///     - CIM_VideoBIOSElement::Caption
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 64)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
         public System.String Caption
         {
             // The 64-character MaximumLength lives only in the Constraint attribute, so a longer
@@ -186,7 +186,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallDate
         ///     - CIM_VideoBIOSElement::InstallDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> InstallDate
         {
@@ -329,7 +329,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// SoftwareElementState
         ///     - CIM_VideoBIOSElement::SoftwareElementState
         /// </summary>
-        public ValsaRa.Linq2Management.Model.CIMv2.CIMVideoBIOSElementSoftwareElementState SoftwareElementState
+        public ValsaRa.Linq2Management.Model.CIMv2.CIMSoftwareElementSoftwareElementState SoftwareElementState
         {
             // Returns the enum's zero value until assigned, which is indistinguishable from a
             // source value of 0.
@@ -348,7 +348,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Status
         ///     - CIM_VideoBIOSElement::Status
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 10)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
         public System.String Status
         {
             // Status carries a MaximumLength of 10 only as an attribute, so an 11-character value
@@ -367,7 +367,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// TargetOperatingSystem
         ///     - CIM_VideoBIOSElement::TargetOperatingSystem
         /// </summary>
-        public ValsaRa.Linq2Management.Model.CIMv2.CIMVideoBIOSElementTargetOperatingSystem TargetOperatingSystem
+        public ValsaRa.Linq2Management.Model.CIMv2.CIMSoftwareElementTargetOperatingSystem TargetOperatingSystem
         {
             // Defaults to the enum's zero value, so an absent source value and 0 look the same.
             get

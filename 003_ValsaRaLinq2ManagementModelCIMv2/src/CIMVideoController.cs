@@ -15,11 +15,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// returned array changes this object. An array that was never assigned reads as null, not
         /// as an empty array.
         /// </summary>
-        private CIMVideoControllerAcceleratorCapabilities[] acceleratorCapabilities;
-        private CIMVideoControllerAvailability availability;
+        private CIMPCVideoControllerAcceleratorCapabilities[] acceleratorCapabilities;
+        private CIMControllerAvailability availability;
         private string[] capabilityDescriptions;
         private string caption;
-        private CIMVideoControllerConfigManagerErrorCode configManagerErrorCode;
+        private CIMControllerConfigManagerErrorCode configManagerErrorCode;
         private bool configManagerUserConfig;
         private string creationClassName;
         /// <summary>
@@ -32,7 +32,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private uint currentNumberOfColumns;
         private uint currentNumberOfRows;
         private uint currentRefreshRate;
-        private CIMVideoControllerCurrentScanMode currentScanMode;
+        private CIMPCVideoControllerCurrentScanMode currentScanMode;
         private uint currentVerticalResolution;
         private string description;
         private string deviceID;
@@ -47,21 +47,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private string name;
         private uint numberOfVideoPages;
         private string pnpDeviceID;
-        private CIMVideoControllerPowerManagementCapabilities[] powerManagementCapabilities;
+        private CIMControllerPowerManagementCapabilities[] powerManagementCapabilities;
         private bool powerManagementSupported;
-        private CIMVideoControllerProtocolSupported protocolSupported;
+        private CIMControllerProtocolSupported protocolSupported;
         private string status;
-        private CIMVideoControllerStatusInfo statusInfo;
+        private CIMControllerStatusInfo statusInfo;
         private string systemCreationClassName;
         private string systemName;
         private DateTime? timeOfLastReset;
-        private CIMVideoControllerVideoMemoryType videoMemoryType;
+        private CIMPCVideoControllerVideoMemoryType videoMemoryType;
         private string videoProcessor;
         /// <summary>
         /// A C# enum holds any value of its underlying type, so an element here may match none of
         /// the named members. Code reading it should allow for that.
         /// </summary>
-        public CIMVideoControllerAcceleratorCapabilities[] AcceleratorCapabilities
+        public CIMPCVideoControllerAcceleratorCapabilities[] AcceleratorCapabilities
         {
             get
             {
@@ -76,7 +76,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Like the array elements, this enum may hold a value with no named member. An unassigned
         /// one reads as the enum's zero value.
         /// </summary>
-        public CIMVideoControllerAvailability Availability
+        public CIMControllerAvailability Availability
         {
             get
             {
@@ -102,7 +102,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The 64-character limit is attribute data only; the setter stores a longer string
         /// unchanged.
         /// </summary>
-        [Model.CIMv2.Constraint(MaximumLength = 64)]
+        [Model.Constraint(MaximumLength = 64)]
         public string Caption
         {
             get
@@ -114,7 +114,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.caption = value;
             }
         }
-        public CIMVideoControllerConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMControllerConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -223,7 +223,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.currentRefreshRate = value;
             }
         }
-        public CIMVideoControllerCurrentScanMode CurrentScanMode
+        public CIMPCVideoControllerCurrentScanMode CurrentScanMode
         {
             get
             {
@@ -293,7 +293,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Tagged as a CIM datetime. Null means no date was set and is distinct from every real
         /// DateTime, including DateTime.MinValue.
         /// </summary>
-        [Model.CIMv2.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+        [Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
         public DateTime? InstallDate
         {
             get
@@ -397,7 +397,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.pnpDeviceID = value;
             }
         }
-        public CIMVideoControllerPowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMControllerPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -419,7 +419,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.powerManagementSupported = value;
             }
         }
-        public CIMVideoControllerProtocolSupported ProtocolSupported
+        public CIMControllerProtocolSupported ProtocolSupported
         {
             get
             {
@@ -434,7 +434,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Ten characters at most, again only as attribute data; the setter does not check the
         /// length.
         /// </summary>
-        [Model.CIMv2.Constraint(MaximumLength = 10)]
+        [Model.Constraint(MaximumLength = 10)]
         public string Status
         {
             get
@@ -446,7 +446,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.status = value;
             }
         }
-        public CIMVideoControllerStatusInfo StatusInfo
+        public CIMControllerStatusInfo StatusInfo
         {
             get
             {
@@ -482,7 +482,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Same CIM datetime tagging as InstallDate; null means no reset time is held.
         /// </summary>
-        [Model.CIMv2.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+        [Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
         public DateTime? TimeOfLastReset
         {
             get
@@ -494,7 +494,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
                 this.timeOfLastReset = value;
             }
         }
-        public CIMVideoControllerVideoMemoryType VideoMemoryType
+        public CIMPCVideoControllerVideoMemoryType VideoMemoryType
         {
             get
             {

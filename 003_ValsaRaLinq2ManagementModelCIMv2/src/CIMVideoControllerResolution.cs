@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private uint minRefreshRate;
         private ulong numberOfColors;
         private uint refreshRate;
-        private CIMVideoControllerResolutionScanMode scanMode;
+        private CIMMonitorResolutionScanMode scanMode;
         private string settingID;
         private uint verticalResolution;
 
@@ -125,7 +125,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// If never set, this holds the enum's zero value, whether or not that value is a named
         /// member.
         /// </summary>
-        public CIMVideoControllerResolutionScanMode ScanMode
+        public CIMMonitorResolutionScanMode ScanMode
         {
             get
             {

@@ -45,7 +45,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// member is stored as given. An unset instance holds zero, whether or not a member is
         /// named for it.
         /// </summary>
-        public CIMVoltageSensorAvailability Availability
+        public CIMNumericSensorAvailability Availability
         {
             get
             {
@@ -74,7 +74,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMVoltageSensorConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMNumericSensorConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -365,7 +365,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// this instance. It is null until assigned, and callers should check for that before
         /// iterating.
         /// </summary>
-        public CIMVoltageSensorPowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMNumericSensorPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -422,7 +422,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Defaults to zero like the other enum-typed fields, so an unset instance can't be told
         /// apart from one that was assigned zero.
         /// </summary>
-        public CIMVoltageSensorStatusInfo StatusInfo
+        public CIMNumericSensorStatusInfo StatusInfo
         {
             get
             {
@@ -513,11 +513,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         #region Private Fields
         private int accuracyField;
         
-        private CIMVoltageSensorAvailability availabilityField;
+        private CIMNumericSensorAvailability availabilityField;
         
         private string captionField;
         
-        private CIMVoltageSensorConfigManagerErrorCode configManagerErrorCodeField;
+        private CIMNumericSensorConfigManagerErrorCode configManagerErrorCodeField;
         
         private bool configManagerUserConfigField;
         
@@ -559,7 +559,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string pnpDeviceIDField;
         
-        private CIMVoltageSensorPowerManagementCapabilities[] powerManagementCapabilitiesField;
+        private CIMNumericSensorPowerManagementCapabilities[] powerManagementCapabilitiesField;
         
         private bool powerManagementSupportedField;
         
@@ -567,7 +567,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string statusField;
         
-        private CIMVoltageSensorStatusInfo statusInfoField;
+        private CIMNumericSensorStatusInfo statusInfoField;
         
         private string systemCreationClassNameField;
         

@@ -14,15 +14,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMVolumeSet
     {
         
-        private CIMVolumeSetAccess access;
+        private CIMStorageExtentAccess access;
         
-        private CIMVolumeSetAvailability availability;
+        private CIMStorageExtentAvailability availability;
         
         private ulong blockSize;
         
         private string caption;
         
-        private CIMVolumeSetConfigManagerErrorCode configManagerErrorCode;
+        private CIMStorageExtentConfigManagerErrorCode configManagerErrorCode;
         
         private bool configManagerUserConfig;
         
@@ -48,7 +48,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string pnpDeviceID;
         
-        private CIMVolumeSetPowerManagementCapabilities[] powerManagementCapabilities;
+        private CIMStorageExtentPowerManagementCapabilities[] powerManagementCapabilities;
         
         private bool powerManagementSupported;
         
@@ -60,13 +60,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         private string status;
         
-        private CIMVolumeSetStatusInfo statusInfo;
+        private CIMStorageExtentStatusInfo statusInfo;
         
         private string systemCreationClassName;
         
         private string systemName;
         
-        public CIMVolumeSetAccess Access
+        public CIMStorageExtentAccess Access
         {
             get
             {
@@ -78,7 +78,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMVolumeSetAvailability Availability
+        public CIMStorageExtentAvailability Availability
         {
             get
             {
@@ -125,7 +125,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMVolumeSetConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMStorageExtentConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -295,7 +295,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Null until assigned, so readers must handle null as well as an empty array.
         /// </summary>
-        public CIMVolumeSetPowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMStorageExtentPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -380,7 +380,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMVolumeSetStatusInfo StatusInfo
+        public CIMStorageExtentStatusInfo StatusInfo
         {
             get
             {

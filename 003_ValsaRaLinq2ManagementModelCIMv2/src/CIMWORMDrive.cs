@@ -18,9 +18,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Uses its own CIMWORMDrive enum types. Values from the CD-ROM or scanner enums need an
         /// explicit cast and carry no guarantee of meaning the same thing.
         /// </summary>
-        CIMWORMDriveAvailability availability;
+        CIMMediaAccessDeviceAvailability availability;
         
-        CIMWORMDriveCapabilities[] capabilities;
+        CIMMediaAccessDeviceCapabilities[] capabilities;
         
         string[] capabilityDescriptions;
         
@@ -28,7 +28,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         string compressionMethod;
         
-        CIMWORMDriveConfigManagerErrorCode configManagerErrorCode;
+        CIMMediaAccessDeviceConfigManagerErrorCode configManagerErrorCode;
         
         bool configManagerUserConfig;
         
@@ -68,19 +68,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         string pnpDeviceID;
         
-        CIMWORMDrivePowerManagementCapabilities[] powerManagementCapabilities;
+        CIMMediaAccessDevicePowerManagementCapabilities[] powerManagementCapabilities;
         
         bool powerManagementSupported;
         
         string status;
         
-        CIMWORMDriveStatusInfo statusInfo;
+        CIMMediaAccessDeviceStatusInfo statusInfo;
         
         string systemCreationClassName;
         
         string systemName;
         
-        public CIMWORMDriveAvailability Availability
+        public CIMMediaAccessDeviceAvailability Availability
         {
             get
             {
@@ -97,7 +97,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// CapabilityDescriptions is meant to match it by position, but neither setter checks
         /// lengths.
         /// </summary>
-        public CIMWORMDriveCapabilities[] Capabilities
+        public CIMMediaAccessDeviceCapabilities[] Capabilities
         {
             get
             {
@@ -150,7 +150,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMWORMDriveConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMMediaAccessDeviceConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -374,7 +374,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMWORMDrivePowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMMediaAccessDevicePowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -415,7 +415,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         
-        public CIMWORMDriveStatusInfo StatusInfo
+        public CIMMediaAccessDeviceStatusInfo StatusInfo
         {
             get
             {

@@ -1,4 +1,3 @@
-using ValsaRa.Linq2Management.Helpers;
 using System;
 using System.Management;
 

@@ -3,7 +3,6 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     using System;
     using System.Management;
 
-    using ValsaRa.Linq2Management.Schema;
 
     /// <summary>
     /// This class has exactly the same members as ADSKACLT2007. The two stay separate types because

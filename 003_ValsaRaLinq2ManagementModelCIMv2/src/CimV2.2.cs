@@ -1,6 +1,5 @@
 using System;
 using System.Management;
-using System.Linq.WMI;
 using ValsaRa.Linq2Management.Model;
 using ValsaRa.Linq2Management.Model.CIMv2;
 

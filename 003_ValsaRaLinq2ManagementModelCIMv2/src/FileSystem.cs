@@ -1,5 +1,5 @@
 using System;
-using WmiReflector;
+using ValsaRa.Linq2Management.Model;
 using System.Management;
 
 #pragma warning disable
@@ -67,7 +67,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// <summary>
 		/// Records a 64-character limit for Caption; the setter does not enforce it.
 		/// </summary>
-		[WmiReflector.Constraint(MaximumLength = 64)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
 		public string Caption
         {
 			get { return this.caption; }
@@ -102,21 +102,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The three class-name properties share a 256-character limit; changing one on its own
 		/// breaks the pattern the four classes keep.
 		/// </summary>
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CreationClassName
         {
 			get { return this.creationClassName; }
 			set { this.creationClassName = value; }
         }
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSCreationClassName
         {
 			get { return this.csCreationClassName; }
 			set { this.csCreationClassName = value; }
         }
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSName
         {
 			get { return this.csName; }
@@ -145,7 +145,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// Marks the source property's CIM type as datetime, so it is read as a date rather than a
 		/// plain string.
 		/// </summary>
-		[global::WmiReflector.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+		[global::ValsaRa.Linq2Management.Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
 		public DateTime? InstallDate
         {
 			get { return this.installDate; }
@@ -179,7 +179,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// <summary>
 		/// Status has the tightest limit here, 10 characters.
 		/// </summary>
-		[WmiReflector.Constraint(MaximumLength = 10)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
 		public string Status
         {
 			get { return this.status; }
@@ -234,7 +234,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.blockSize = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 64)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
 		public string Caption
 		{
 			get { return this.caption; }
@@ -265,21 +265,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.compressionMethod = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CreationClassName
 		{
 			get { return this.creationClassName; }
 			set { this.creationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSCreationClassName
 		{
 			get { return this.csCreationClassName; }
 			set { this.csCreationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSName
 		{
 			get { return this.csName; }
@@ -304,7 +304,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.fileSystemSize = value; }
 		}
 
-		[global::WmiReflector.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+		[global::ValsaRa.Linq2Management.Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
 		public DateTime? InstallDate
 		{
 			get { return this.installDate; }
@@ -335,7 +335,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.root = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 10)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
 		public string Status
 		{
 			get { return this.status; }
@@ -446,7 +446,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.blockSize = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 64)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
 		public string Caption
 		{
 			get { return this.caption; }
@@ -477,21 +477,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.compressionMethod = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CreationClassName
 		{
 			get { return this.creationClassName; }
 			set { this.creationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSCreationClassName
 		{
 			get { return this.csCreationClassName; }
 			set { this.csCreationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSName
 		{
 			get { return this.csName; }
@@ -528,7 +528,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.hardMount = value; }
 		}
 
-		[global::WmiReflector.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+		[global::ValsaRa.Linq2Management.Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
 		public DateTime? InstallDate
 		{
 			get { return this.installDate; }
@@ -595,7 +595,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.serverCommunicationPort = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 10)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
 		public string Status
 		{
 			get { return this.status; }
@@ -625,7 +625,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		private string caption;
 		private bool casePreserved;
 		private bool caseSensitive;
-		private CIMLocalFileSystemCodeSet[] codeSet;
+		private CIMFileSystemCodeSet[] codeSet;
 		private string compressionMethod;
 		private string creationClassName;
 		private string csCreationClassName;
@@ -652,7 +652,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.blockSize = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 64)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
 		public string Caption
 		{
 			get { return this.caption; }
@@ -671,7 +671,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.caseSensitive = value; }
 		}
 
-		public CIMLocalFileSystemCodeSet[] CodeSet
+		public CIMFileSystemCodeSet[] CodeSet
 		{
 			get { return this.codeSet; }
 			set { this.codeSet = value; }
@@ -683,21 +683,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.compressionMethod = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CreationClassName
 		{
 			get { return this.creationClassName; }
 			set { this.creationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSCreationClassName
 		{
 			get { return this.csCreationClassName; }
 			set { this.csCreationClassName = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 256)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 256)]
 		public string CSName
 		{
 			get { return this.csName; }
@@ -722,7 +722,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.fileSystemSize = value; }
 		}
 
-		[global::WmiReflector.Qualifier(Name = "CIMTYPE", Data = "datetime")]
+		[global::ValsaRa.Linq2Management.Model.Qualifier(Name = "CIMTYPE", Data = "datetime")]
 		public DateTime? InstallDate
 		{
 			get { return this.installDate; }
@@ -753,7 +753,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			set { this.root = value; }
 		}
 
-		[WmiReflector.Constraint(MaximumLength = 10)]
+		[ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
 		public string Status
 		{
 			get { return this.status; }

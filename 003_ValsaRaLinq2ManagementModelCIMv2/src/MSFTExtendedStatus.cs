@@ -11,7 +11,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// exactly as assigned. Unset strings and arrays read null, numbers read zero, and enums
         /// read their zero member.
         /// </summary>
-        private MSFTExtendedStatusCIMStatusCode cimStatusCode;
+        private CIMErrorCIMStatusCode cimStatusCode;
 
         private string cimStatusCodeDescription;
 
@@ -29,9 +29,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string errorSource;
 
-        private MSFTExtendedStatusErrorSourceFormat errorSourceFormat;
+        private CIMErrorErrorSourceFormat errorSourceFormat;
 
-        private MSFTExtendedStatusErrorType errorType2;
+        private CIMErrorErrorType errorType2;
 
         private string message;
 
@@ -51,16 +51,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string owningEntity;
 
-        private MSFTExtendedStatusPerceivedSeverity perceivedSeverity;
+        private CIMErrorPerceivedSeverity perceivedSeverity;
 
-        private MSFTExtendedStatusProbableCause probableCause;
+        private CIMErrorProbableCause probableCause;
 
         private string probableCauseDescription;
 
         private string[] recommendedActions;
 
         /// <summary>CIMStatusCode</summary>
-        public MSFTExtendedStatusCIMStatusCode CIMStatusCode
+        public CIMErrorCIMStatusCode CIMStatusCode
         {
             get
             {
@@ -149,7 +149,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ErrorSourceFormat</summary>
-        public MSFTExtendedStatusErrorSourceFormat ErrorSourceFormat
+        public CIMErrorErrorSourceFormat ErrorSourceFormat
         {
             get
             {
@@ -161,7 +161,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ErrorType2</summary>
-        public MSFTExtendedStatusErrorType ErrorType2
+        public CIMErrorErrorType ErrorType2
         {
             get
             {
@@ -260,7 +260,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>PerceivedSeverity</summary>
-        public MSFTExtendedStatusPerceivedSeverity PerceivedSeverity
+        public CIMErrorPerceivedSeverity PerceivedSeverity
         {
             get
             {
@@ -272,7 +272,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ProbableCause</summary>
-        public MSFTExtendedStatusProbableCause ProbableCause
+        public CIMErrorProbableCause ProbableCause
         {
             get
             {

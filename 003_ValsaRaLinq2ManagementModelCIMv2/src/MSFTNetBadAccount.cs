@@ -1,6 +1,6 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
-    using ValsaRa.Linq2Management.Attributes;
+    using ValsaRa.Linq2Management.Model;
 
     /// <summary>
     /// Maps to MSFT_NetBadAccount in root\CIMv2. It carries only the security descriptor and

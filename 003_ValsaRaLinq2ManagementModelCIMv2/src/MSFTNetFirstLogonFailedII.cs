@@ -1,6 +1,6 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
-    using ValsaRa.Linq2Management.Attributes;
+    using ValsaRa.Linq2Management.Model;
 
     /// <summary>
     /// Maps to MSFT_NetFirstLogonFailedII in root\CIMv2. Its fields match the logon-type event, but

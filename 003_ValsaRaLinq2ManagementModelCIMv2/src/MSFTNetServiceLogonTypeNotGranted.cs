@@ -1,6 +1,6 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
-    using ValsaRa.Linq2Management.Attributes;
+    using ValsaRa.Linq2Management.Model;
 
     /// <summary>
     /// Maps to MSFT_NetServiceLogonTypeNotGranted in root\CIMv2.

@@ -10,7 +10,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Plain holder for one MSFT_WmiError instance in root\CIMv2. There is no validation
         /// anywhere. Unset members read null, zero, or the zero member of their enum.
         /// </summary>
-        private MSFTWmiErrorCIMStatusCode cimStatusCode;
+        private CIMErrorCIMStatusCode cimStatusCode;
 
         private string cimStatusCodeDescription;
 
@@ -29,9 +29,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string errorSource;
 
-        private MSFTWmiErrorErrorSourceFormat errorSourceFormat;
+        private CIMErrorErrorSourceFormat errorSourceFormat;
 
-        private MSFTWmiErrorErrorType errorType2;
+        private CIMErrorErrorType errorType2;
 
         private string message;
 
@@ -45,16 +45,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string owningEntity;
 
-        private MSFTWmiErrorPerceivedSeverity perceivedSeverity;
+        private CIMErrorPerceivedSeverity perceivedSeverity;
 
-        private MSFTWmiErrorProbableCause probableCause;
+        private CIMErrorProbableCause probableCause;
 
         private string probableCauseDescription;
 
         private string[] recommendedActions;
 
         /// <summary>CIMStatusCode</summary>
-        public MSFTWmiErrorCIMStatusCode CIMStatusCode
+        public CIMErrorCIMStatusCode CIMStatusCode
         {
             get
             {
@@ -143,7 +143,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ErrorSourceFormat</summary>
-        public MSFTWmiErrorErrorSourceFormat ErrorSourceFormat
+        public CIMErrorErrorSourceFormat ErrorSourceFormat
         {
             get
             {
@@ -155,7 +155,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ErrorType2</summary>
-        public MSFTWmiErrorErrorType ErrorType2
+        public CIMErrorErrorType ErrorType2
         {
             get
             {
@@ -242,7 +242,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>PerceivedSeverity</summary>
-        public MSFTWmiErrorPerceivedSeverity PerceivedSeverity
+        public CIMErrorPerceivedSeverity PerceivedSeverity
         {
             get
             {
@@ -256,7 +256,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
         /// <summary>ProbableCause</summary>
-        public MSFTWmiErrorProbableCause ProbableCause
+        public CIMErrorProbableCause ProbableCause
         {
             get
             {

@@ -1,4 +1,3 @@
-using WmiDataProcessing;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -1,6 +1,4 @@
 using System;
-using System.Management.Linq;
-using System.Management.Linq.Ext;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -11,9 +11,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
   [WMIClass(Name = "Win32_Battery", Namespace = "root\\CIMv2")]
   public class Win32Battery
   {
-    private Win32BatteryAvailability availability;
+    private CIMBatteryAvailability availability;
     private uint batteryRechargeTime;
-    private Win32BatteryBatteryStatus batteryStatus;
+    private CIMBatteryBatteryStatus batteryStatus;
     private string caption;
     private Win32BatteryChemistry chemistry;
     private Win32BatteryConfigManagerErrorCode configManagerErrorCode;
@@ -61,7 +61,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     private uint timeOnBattery;
     private uint timeToFullCharge;
 
-    public Win32BatteryAvailability Availability
+    public CIMBatteryAvailability Availability
     {
       get
       {
@@ -85,7 +85,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
       }
     }
 
-    public Win32BatteryBatteryStatus BatteryStatus
+    public CIMBatteryBatteryStatus BatteryStatus
     {
       get
       {

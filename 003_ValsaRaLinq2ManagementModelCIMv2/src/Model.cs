@@ -2,7 +2,6 @@ using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
-    using ValsaRa.Linq2Management.Helpers;
 
     /// <summary>
     /// The escaped "root\\CIMv2" is the namespace root\CIMv2. Every class in this file uses that

@@ -1,7 +1,6 @@
 using System;
 using System.Management;
 using System.Runtime.CompilerServices;
-using ValsaRa.Linq2Management.Extensions;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -78,12 +78,12 @@ public class MsftWmiProviderLoadOperationFailureEvent
 	/// <summary>
 	/// Property Synchronisation (type MSFT_WmiProvider_LoadOperationFailureEvent_Synchronisation)
 	/// </summary>
-	public MsftWmiProviderLoadOperationFailureEventSynchronisation Synchronisation { get; set; } = default!;
+	public MsftWmiProviderLoadOperationEventSynchronisation Synchronisation { get; set; } = default!;
 	
 	/// <summary>
 	/// Property ThreadingModel (type MSFT_WmiProvider_LoadOperationFailureEvent_ThreadingModel)
 	/// </summary>
-	public MsftWmiProviderLoadOperationFailureEventThreadingModel ThreadingModel { get; set; } = default!;
+	public MsftWmiProviderLoadOperationEventThreadingModel ThreadingModel { get; set; } = default!;
 	
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)

@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -19,7 +19,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// LastBootUpTime
         ///     - NTEventlogProviderConfig::LastBootUpTime
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> LastBootUpTime
         {

@@ -12,7 +12,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// read and write it directly, with no check, conversion or copy, so any value a caller or
 		/// the mapping layer assigns is kept exactly as given.
 		/// </summary>
-		private CIMVolatileStorageAccess access;
+		private CIMMemoryAccess access;
 		/// <summary>
 		/// The getter hands out this same array reference, so changing an element through
 		/// AdditionalErrorData changes the stored data. The field stays null until something
@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// Like every enum field here, this starts at the enum value 0 when nothing assigns it,
 		/// whether or not the enum names a member with that value.
 		/// </summary>
-		private CIMVolatileStorageAvailability availability;
+		private CIMMemoryAvailability availability;
 		/// <summary>
 		/// BlockSize times NumberOfBlocks gives the extent size in bytes; for example, 512 times
 		/// 2048 is 1,048,576. Both are ulong, so a product past ulong.MaxValue wraps silently in an
@@ -41,7 +41,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// only by the Constraint attribute on the property.
 		/// </summary>
 		private string caption;
-		private CIMVolatileStorageConfigManagerErrorCode configManagerErrorCode;
+		private CIMMemoryConfigManagerErrorCode configManagerErrorCode;
 		private bool configManagerUserConfig;
 		private bool correctableError;
 		private string creationClassName;
@@ -57,7 +57,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// ErrorAccess tells how to read ErrorAddress, and ErrorResolution gives its granularity,
 		/// so the three values belong together.
 		/// </summary>
-		private CIMVolatileStorageErrorAccess errorAccess;
+		private CIMMemoryErrorAccess errorAccess;
 		/// <summary>
 		/// As a ulong this field cannot hold null, so an error address that was never set reads as
 		/// 0, the same as a real address 0.
@@ -69,9 +69,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// copying or comparing error data.
 		/// </summary>
 		private byte[] errorData;
-		private CIMVolatileStorageErrorDataOrder errorDataOrder;
+		private CIMMemoryErrorDataOrder errorDataOrder;
 		private string errorDescription;
-		private CIMVolatileStorageErrorInfo errorInfo;
+		private CIMMemoryErrorInfo errorInfo;
 		private string errorMethodology;
 		private ulong errorResolution;
 		/// <summary>
@@ -90,7 +90,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// Null and an empty array are different states: null when nothing was assigned, empty when
 		/// a list with no entries was. The getter returns this same array, not a copy.
 		/// </summary>
-		private CIMVolatileStoragePowerManagementCapabilities[] powerManagementCapabilities;
+		private CIMMemoryPowerManagementCapabilities[] powerManagementCapabilities;
 		/// <summary>
 		/// A bool field reads false when unset, so false here cannot be told apart from a value
 		/// that was never reported; the same holds for the other bool fields.
@@ -103,20 +103,20 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// setter stores a longer string unchanged.
 		/// </summary>
 		private string status;
-		private CIMVolatileStorageStatusInfo statusInfo;
+		private CIMMemoryStatusInfo statusInfo;
 		private string systemCreationClassName;
 		private bool systemLevelAddress;
 		private string systemName;
 
 		/// <summary>The Access property. Enumerates the access capabilities (read, write, etc.) of a block-oriented device or some other types of memory (such as a memory-mapped file).</summary>
-		public CIMVolatileStorageAccess Access { get => access; set => access = value; }
+		public CIMMemoryAccess Access { get => access; set => access = value; }
 
 		/// <summary>The AdditionalErrorData property. Provides detailed information such as the number of bits in error and the bit locations. This information is specific to an implementation.</summary>
 		[Qualifier(Name="CIMTYPE", Data="uint8")]
 		public byte[] AdditionalErrorData { get => additionalErrorData; set => additionalErrorData = value; }
 
 		/// <summary>The Availability property. Availability and Status of the device. Note that this property was converted from a uint16 to a uint32 to accommodate the additional enumerated values.</summary>
-		public CIMVolatileStorageAvailability Availability { get => availability; set => availability = value; }
+		public CIMMemoryAvailability Availability { get => availability; set => availability = value; }
 
 		/// <summary>The BlockSize property. Size in bytes of each block.</summary>
 		public ulong BlockSize { get => blockSize; set => blockSize = value; }
@@ -132,7 +132,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public string Caption { get => caption; set => caption = value; }
 
 		/// <summary>The ConfigManagerErrorCode property. This property gives more detailed information based on a problem reported in the ConfigManagerErrorCode property. These properties are from the Configuration Manager in Windows.</summary>
-		public CIMVolatileStorageConfigManagerErrorCode ConfigManagerErrorCode { get => configManagerErrorCode; set => configManagerErrorCode = value; }
+		public CIMMemoryConfigManagerErrorCode ConfigManagerErrorCode { get => configManagerErrorCode; set => configManagerErrorCode = value; }
 
 		/// <summary>The ConfigManagerUserConfig property. The ConfigManagerUserConfig property is used to determine whether the device is using a user-defined configuration. These properties are from the Configuration Manager in Windows.</summary>
 		public bool ConfigManagerUserConfig { get => configManagerUserConfig; set => configManagerUserConfig = value; }
@@ -153,7 +153,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public ulong EndingAddress { get => endingAddress; set => endingAddress = value; }
 
 		/// <summary>The ErrorAccess property. Address type that corresponds to the information in the MediaErrorAddr property. Values include logical or physical block number, word offset, etc.</summary>
-		public CIMVolatileStorageErrorAccess ErrorAccess { get => errorAccess; set => errorAccess = value; }
+		public CIMMemoryErrorAccess ErrorAccess { get => errorAccess; set => errorAccess = value; }
 
 		/// <summary>The ErrorAddress property. The Logical Block Number (LBN), word offset, etc. of the media where an error is encountered. If no error information is available, set the property to NULL.</summary>
 		public ulong ErrorAddress { get => errorAddress; set => errorAddress = value; }
@@ -166,13 +166,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public byte[] ErrorData { get => errorData; set => errorData = value; }
 
 		/// <summary>The ErrorDataOrder property. Describes the bit order of the data in the ErrorData property.</summary>
-		public CIMVolatileStorageErrorDataOrder ErrorDataOrder { get => errorDataOrder; set => errorDataOrder = value; }
+		public CIMMemoryErrorDataOrder ErrorDataOrder { get => errorDataOrder; set => errorDataOrder = value; }
 
 		/// <summary>The ErrorDescription property. Provides additional descriptive textual information about the error.</summary>
 		public string ErrorDescription { get => errorDescription; set => errorDescription = value; }
 
 		/// <summary>The ErrorInfo property. Values used to indicate the technique or methodology used in testing that resulted in a negative response or non-success return code from an operation performed on a storage extent. In most instances, these values represent different test patterns executed on an extent associated with error checking on an I/O operation. For example, ECC (value 2) and CRC (value 10) represent error detection schemes used in error checking and correction.</summary>
-		public CIMVolatileStorageErrorInfo ErrorInfo { get => errorInfo; set => errorInfo = value; }
+		public CIMMemoryErrorInfo ErrorInfo { get => errorInfo; set => errorInfo = value; }
 
 		/// <summary>The ErrorMethodology property. Describes the method used in determining a media error.</summary>
 		public string ErrorMethodology { get => errorMethodology; set => errorMethodology = value; }
@@ -207,7 +207,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public string PNPDeviceID { get => pnpDeviceID; set => pnpDeviceID = value; }
 
 		/// <summary>Enumeration indicating the power management capabilities of the logical device. If such capabilities are supported, then PowerManagementCapabilities shows the specific power-related capabilities of a logical device.</summary>
-		public CIMVolatileStoragePowerManagementCapabilities[] PowerManagementCapabilities { get => powerManagementCapabilities; set => powerManagementCapabilities = value; }
+		public CIMMemoryPowerManagementCapabilities[] PowerManagementCapabilities { get => powerManagementCapabilities; set => powerManagementCapabilities = value; }
 
 		/// <summary>The PowerManagementSupported property. Indicates, if True, that the device can be power-managed; for example, can be put into suspend mode, etc. The property does not indicate that power management features are currently enabled, only that the logical device is capable of power management.</summary>
 		public bool PowerManagementSupported { get => powerManagementSupported; set => powerManagementSupported = value; }
@@ -223,7 +223,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public string Status { get => status; set => status = value; }
 
 		/// <summary>The StatusInfo property. State of the logical device. If this property does not apply to the logical device, the value 5 (Not Applicable) should be used.</summary>
-		public CIMVolatileStorageStatusInfo StatusInfo { get => statusInfo; set => statusInfo = value; }
+		public CIMMemoryStatusInfo StatusInfo { get => statusInfo; set => statusInfo = value; }
 
 		/// <summary>The SystemCreationClassName property. The scoping System's CreationClassName.</summary>
 		public string SystemCreationClassName { get => systemCreationClassName; set => systemCreationClassName = value; }

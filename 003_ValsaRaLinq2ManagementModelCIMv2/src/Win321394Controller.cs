@@ -14,11 +14,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// No accessor validates or copies anything. Unassigned booleans, numbers and enums read as
         /// false, 0 or the enum's zero value, the same as reported ones.
         /// </summary>
-        private Win321394ControllerAvailability availabilityValue;
+        private CIMControllerAvailability availabilityValue;
 
         private string captionValue;
 
-        private Win321394ControllerConfigManagerErrorCode configManagerErrorCodeValue;
+        private CIMControllerConfigManagerErrorCode configManagerErrorCodeValue;
 
         private bool configManagerUserConfigValue;
 
@@ -44,15 +44,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private string pNPDeviceIDValue;
 
-        private Win321394ControllerPowerManagementCapabilities[] powerManagementCapabilitiesValue;
+        private CIMControllerPowerManagementCapabilities[] powerManagementCapabilitiesValue;
 
         private bool powerManagementSupportedValue;
 
-        private Win321394ControllerProtocolSupported protocolSupportedValue;
+        private CIMControllerProtocolSupported protocolSupportedValue;
 
         private string statusValue;
 
-        private Win321394ControllerStatusInfo statusInfoValue;
+        private CIMControllerStatusInfo statusInfoValue;
 
         private string systemCreationClassNameValue;
 
@@ -60,7 +60,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private System.Nullable<System.DateTime> timeOfLastResetValue;
 
-        public Win321394ControllerAvailability Availability
+        public CIMControllerAvailability Availability
         {
             get
             {
@@ -89,7 +89,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public Win321394ControllerConfigManagerErrorCode ConfigManagerErrorCode
+        public CIMControllerConfigManagerErrorCode ConfigManagerErrorCode
         {
             get
             {
@@ -265,7 +265,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The array is kept by reference and may be null or empty. It is assigned separately from
         /// PowerManagementSupported, so the two are not kept in step here.
         /// </summary>
-        public Win321394ControllerPowerManagementCapabilities[] PowerManagementCapabilities
+        public CIMControllerPowerManagementCapabilities[] PowerManagementCapabilities
         {
             get
             {
@@ -289,7 +289,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public Win321394ControllerProtocolSupported ProtocolSupported
+        public CIMControllerProtocolSupported ProtocolSupported
         {
             get
             {
@@ -318,7 +318,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             }
         }
 
-        public Win321394ControllerStatusInfo StatusInfo
+        public CIMControllerStatusInfo StatusInfo
         {
             get
             {

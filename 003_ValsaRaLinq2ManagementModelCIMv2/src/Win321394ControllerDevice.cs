@@ -9,7 +9,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_1394ControllerDevice", Namespace = "root\\CIMv2")]
     public class Win321394ControllerDevice
     {
-        private Win321394ControllerDeviceAccessState accessState;
+        private CIMControlledByAccessState accessState;
         private short antecedent;
         private short dependent;
         private uint negotiatedDataWidth;
@@ -17,7 +17,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private uint numberOfHardResets;
         private uint numberOfSoftResets;
 
-        public Win321394ControllerDeviceAccessState AccessState
+        public CIMControlledByAccessState AccessState
         {
             get => this.accessState;
             set => this.accessState = value;

@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// An enum field left unassigned holds the enum's zero value.
         /// </summary>
-        private Win32AccountSIDType _SIDType;
+        private Win32SystemAccountSIDType _SIDType;
         private String _Status;
 
         /// <summary>
@@ -75,10 +75,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         /// <summary>
         /// The qualifier records the WMI type as uint8 next to the property typed as
-        /// Win32AccountSIDType.
+        /// Win32SystemAccountSIDType.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "uint8")]
-        public Win32AccountSIDType SIDType
+        public Win32SystemAccountSIDType SIDType
         {
             get { return _SIDType; }
             set { _SIDType = value; }

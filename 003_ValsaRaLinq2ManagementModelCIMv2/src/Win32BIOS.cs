@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -128,7 +128,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Private variable backing property SoftwareElementState
         /// </summary>
-        private ValsaRa.Linq2Management.Model.CIMv2.Win32BIOSSoftwareElementState softwareElementState;
+        private ValsaRa.Linq2Management.Model.CIMv2.CIMBIOSElementSoftwareElementState softwareElementState;
 
         /// <summary>
         /// Private variable backing property Status
@@ -138,7 +138,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Private variable backing property TargetOperatingSystem
         /// </summary>
-        private ValsaRa.Linq2Management.Model.CIMv2.Win32BIOSTargetOperatingSystem targetOperatingSystem;
+        private ValsaRa.Linq2Management.Model.CIMv2.CIMBIOSElementTargetOperatingSystem targetOperatingSystem;
 
         /// <summary>
         /// Private variable backing property Version
@@ -205,7 +205,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Caption
         ///     - CIM_SoftwareElement::Caption
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 64)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
         public System.String Caption
         {
             // MaximumLength of 64 is only recorded in the Constraint attribute. A longer caption
@@ -307,7 +307,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallDate
         ///     - CIM_SoftwareElement::InstallDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> InstallDate
         {
@@ -430,7 +430,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// ReleaseDate
         ///     - Win32_BIOS::ReleaseDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> ReleaseDate
         {
@@ -556,7 +556,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// SoftwareElementState
         ///     - CIM_SoftwareElement::SoftwareElementState
         /// </summary>
-        public ValsaRa.Linq2Management.Model.CIMv2.Win32BIOSSoftwareElementState SoftwareElementState
+        public ValsaRa.Linq2Management.Model.CIMv2.CIMBIOSElementSoftwareElementState SoftwareElementState
         {
             // Reads the enum's zero value until assigned.
             get
@@ -574,7 +574,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Status
         ///     - CIM_SoftwareElement::Status
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 10)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
         public System.String Status
         {
             // Status has a MaximumLength of 10 in its Constraint attribute only, so a longer value
@@ -593,7 +593,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// TargetOperatingSystem
         ///     - CIM_SoftwareElement::TargetOperatingSystem
         /// </summary>
-        public ValsaRa.Linq2Management.Model.CIMv2.Win32BIOSTargetOperatingSystem TargetOperatingSystem
+        public ValsaRa.Linq2Management.Model.CIMv2.CIMBIOSElementTargetOperatingSystem TargetOperatingSystem
         {
             // Defaults to the enum's zero value. Values with no named member are accepted.
             get

@@ -1,5 +1,4 @@
 using System;
-using System.Management.Linq2Management;
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using ValsaRa.Linq2Management.Framework;
 
 using System.Management.Instrumentation;
 

@@ -1,7 +1,6 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2 {
     using System;
-    using ValsaRa.Management.Attributes;
-    using ValsaRa.Management.Linq;
+    using ValsaRa.Linq2Management.Model;
     
     
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Management;
-using ValsaRa.Linq2Management.Misc;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -1,4 +1,3 @@
-using WindowsManagement.Linq;
 
 /***
 <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ValsaRa.Linq2Management.Framework;
 
 using System.Management.Instrumentation;
 

@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Action
         ///     - Win32_ShortcutSAP::Action
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "ref:Win32_ShortcutAction")]
         public System.Int16 Action
         {
@@ -44,7 +44,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Element
         ///     - Win32_ShortcutSAP::Element
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "ref:Win32_CommandLineAccess")]
         public System.Int16 Element
         {

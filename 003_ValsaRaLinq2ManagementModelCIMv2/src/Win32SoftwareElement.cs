@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 using System;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
@@ -146,7 +146,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Caption
         ///     - CIM_SoftwareElement::Caption
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 64)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 64)]
         public System.String Caption
         {
             // MaximumLength of 64 is only in the Constraint attribute. A longer caption is stored
@@ -214,7 +214,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallDate
         ///     - CIM_SoftwareElement::InstallDate
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "datetime")]
         public System.Nullable<System.DateTime> InstallDate
         {
@@ -236,7 +236,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// InstallState
         ///     - Win32_SoftwareElement::InstallState
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Qualifier(
+        [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "sint16")]
         public System.Int16 InstallState
         {
@@ -393,7 +393,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Status
         ///     - CIM_SoftwareElement::Status
         /// </summary>
-        [ValsaRa.Linq2Management.Attributes.Constraint(MaximumLength = 10)]
+        [ValsaRa.Linq2Management.Model.Constraint(MaximumLength = 10)]
         public System.String Status
         {
             // Status has a MaximumLength of 10 in its Constraint attribute only. An 11-character

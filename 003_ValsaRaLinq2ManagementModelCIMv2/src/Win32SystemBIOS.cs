@@ -1,6 +1,4 @@
 using System.Management;
-using ValsaRa.Linq2Management.Misc;
-using ValsaRa.Linq2Management.WMIHelpers;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

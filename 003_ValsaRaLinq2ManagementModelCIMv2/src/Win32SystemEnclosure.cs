@@ -1,5 +1,4 @@
 using System;
-using ValsaRa.Linq2Management.Utility;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Management;
-using ValsaRa.Linq2Management.Mapping;
 
 #pragma warning disable 1591
 

@@ -4,7 +4,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	using System.Management;
 	
 	using ValsaRa;
-	using ValsaRa.Attributes;
+	using ValsaRa.Linq2Management.Model;
 	
 	
 	/// <summary>

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
     #region CIM_HeatPipe (Win32_HeatPipe)
@@ -22,12 +22,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// </summary>
         bool activeCooling;
         /// <summary>
-        /// Starts at value 0 of CIMHeatPipeAvailability until assigned, whether or not that enum
+        /// Starts at value 0 of CIMCoolingDeviceAvailability until assigned, whether or not that enum
         /// names a member for 0.
         /// </summary>
-        CIMHeatPipeAvailability availability;
+        CIMCoolingDeviceAvailability availability;
         String caption;
-        CIMHeatPipeConfigManagerErrorCode configManagerErrorCode;
+        CIMCoolingDeviceConfigManagerErrorCode configManagerErrorCode;
         bool configManagerUserConfig;
         String creationClassName;
         String description;
@@ -41,21 +41,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Null until assigned, and null stays distinct from an empty array.
         /// </summary>
-        CIMHeatPipePowerManagementCapabilities[] powerManagementCapabilities;
+        CIMCoolingDevicePowerManagementCapabilities[] powerManagementCapabilities;
         bool powerManagementSupported;
         String status;
-        CIMHeatPipeStatusInfo statusInfo;
+        CIMCoolingDeviceStatusInfo statusInfo;
         String systemCreationClassName;
         String systemName;
         public bool ActiveCooling { get { return activeCooling; } set { activeCooling = value; } }
-        public CIMHeatPipeAvailability Availability { get { return availability; } set { availability = value; } }
+        public CIMCoolingDeviceAvailability Availability { get { return availability; } set { availability = value; } }
         /// <summary>
         /// The setter does not enforce this 64-character limit. The attribute only carries it, so a
         /// longer string is stored as given.
         /// </summary>
         [Constraint(MaximumLength = 64)]
         public String Caption { get { return caption; } set { caption = value; } }
-        public CIMHeatPipeConfigManagerErrorCode ConfigManagerErrorCode { get { return configManagerErrorCode; } set { configManagerErrorCode = value; } }
+        public CIMCoolingDeviceConfigManagerErrorCode ConfigManagerErrorCode { get { return configManagerErrorCode; } set { configManagerErrorCode = value; } }
         public bool ConfigManagerUserConfig { get { return configManagerUserConfig; } set { configManagerUserConfig = value; } }
         public String CreationClassName { get { return creationClassName; } set { creationClassName = value; } }
         public String Description { get { return description; } set { description = value; } }
@@ -75,14 +75,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The getter hands out the stored array itself, so changing its elements changes this
         /// object.
         /// </summary>
-        public CIMHeatPipePowerManagementCapabilities[] PowerManagementCapabilities { get { return powerManagementCapabilities; } set { powerManagementCapabilities = value; } }
+        public CIMCoolingDevicePowerManagementCapabilities[] PowerManagementCapabilities { get { return powerManagementCapabilities; } set { powerManagementCapabilities = value; } }
         public bool PowerManagementSupported { get { return powerManagementSupported; } set { powerManagementSupported = value; } }
         /// <summary>
         /// The 10-character limit is likewise not checked on assignment.
         /// </summary>
         [Constraint(MaximumLength = 10)]
         public String Status { get { return status; } set { status = value; } }
-        public CIMHeatPipeStatusInfo StatusInfo { get { return statusInfo; } set { statusInfo = value; } }
+        public CIMCoolingDeviceStatusInfo StatusInfo { get { return statusInfo; } set { statusInfo = value; } }
         public String SystemCreationClassName { get { return systemCreationClassName; } set { systemCreationClassName = value; } }
         public String SystemName { get { return systemName; } set { systemName = value; } }
     }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using ValsaRa.Linq2Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
     #region CIM_Refrigeration (Win32_Refrigeration)

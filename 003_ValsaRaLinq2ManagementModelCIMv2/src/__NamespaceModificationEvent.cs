@@ -1,4 +1,4 @@
-using ValsaRa.Linq2Management.Management.Attributes;
+using ValsaRa.Linq2Management.Model;
 
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {

@@ -1,6 +1,5 @@
 namespace ValsaRa.Linq2Management.Context
 {
-    using ValsaRa.Linq2Management.PropertyTypes;
     using System;
     using System.Linq;
     using System.Linq.Expressions;

@@ -4,8 +4,6 @@ namespace ValsaRa.Linq2Management.Context
 {
     using System;
     using System.Linq;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
     using System.Management;
 	using ValsaRa.Linq2Management.Model;
         

@@ -21,4 +21,12 @@ namespace ValsaRa.Linq2Management.Model
         public string Name { get; set; }
         public string Namespace { get; set; }
     }
+    /// <summary>
+    /// Limits a string property, e.g. [Constraint(MaximumLength = 64)].
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+    public class ConstraintAttribute : Attribute
+    {
+        public ulong MaximumLength { get; set; }
+    }
 }

@@ -1,0 +1,51 @@
+namespace ValsaRa.Linq2Management.Model.CIMv2
+{
+	/// <summary>
+	/// Win32_BIOS.BiosCharacteristics: 40 to 47 are kept for the BIOS vendor, 48 to 63 for the system vendor.
+	/// </summary>
+	public enum Win32BIOSBiosCharacteristics : uint
+	{
+		Reserved = 0,
+		Reserved1 = 1,
+		Unknown = 2,
+		BIOSCharacteristicsNotSupported = 3,
+		ISAIsSupported = 4,
+		MCAIsSupported = 5,
+		EISAIsSupported = 6,
+		PCIIsSupported = 7,
+		PCCardPCMCIAIsSupported = 8,
+		PlugAndPlayIsSupported = 9,
+		APMIsSupported = 10,
+		BIOSIsUpgradeableFlash = 11,
+		BIOSShadowingIsAllowed = 12,
+		VLVESAIsSupported = 13,
+		ESCDSupportIsAvailable = 14,
+		BootFromCDIsSupported = 15,
+		SelectableBootIsSupported = 16,
+		BIOSROMIsSocketed = 17,
+		BootFromPCCardPCMCIAIsSupported = 18,
+		EDDEnhancedDiskDriveSpecificationIsSupported = 19,
+		Int13hJapaneseFloppyForNEC9800_12MbIsSupported = 20,
+		Int13hJapaneseFloppyForToshiba_12MbIsSupported = 21,
+		Int13h_525_360KBFloppyServicesAreSupported = 22,
+		Int13h_525_12MBFloppyServicesAreSupported = 23,
+		Int13h_35_720KBFloppyServicesAreSupported = 24,
+		Int13h_35_288MBFloppyServicesAreSupported = 25,
+		Int5hPrintScreenServiceIsSupported = 26,
+		Int9h8042KeyboardServicesAreSupported = 27,
+		Int14hSerialServicesAreSupported = 28,
+		Int17hPrinterServicesAreSupported = 29,
+		Int10hCGAMonoVideoServicesAreSupported = 30,
+		NECPC98 = 31,
+		ACPIIsSupported = 32,
+		USBLegacyIsSupported = 33,
+		AGPIsSupported = 34,
+		I2OBootIsSupported = 35,
+		LS120BootIsSupported = 36,
+		ATAPIZIPDriveBootIsSupported = 37,
+		Boot1394IsSupported = 38,
+		SmartBatteryIsSupported = 39,
+		ReservedForBIOSVendor = 40,
+		ReservedForSystemVendor = 48,
+	}
+}
