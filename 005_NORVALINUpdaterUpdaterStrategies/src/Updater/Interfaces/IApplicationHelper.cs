@@ -1,0 +1,9 @@
+using System;
+
+namespace NORVALIN.Updater.Interfaces
+{
+  public interface IApplicationHelper
+  {
+    Version AppVersion { get; }
+  }
+}
