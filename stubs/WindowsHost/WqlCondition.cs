@@ -1,7 +1,8 @@
-// Part of the stand-in for WMI: a WQL condition (the WHERE clause of a query) evaluated against
-// repository instances. Supports = <> != < > <= >=, AND, OR, NOT, parentheses, LIKE with % and _,
-// IS [NOT] NULL, quoted strings (backslash escapes), numbers, TRUE, FALSE and NULL. Property names
-// and string comparisons ignore case, as in WMI; a comparison with a missing (NULL) value is false.
+// Part of the stand-in for WMI: a WQL query (SELECT * FROM class [WHERE condition]) whose condition
+// is evaluated against repository instances. Supports = <> != < > <= >=, AND, OR, NOT, parentheses,
+// LIKE with % _ and [ ] sets, IS [NOT] NULL, quoted strings (backslash escapes), numbers, TRUE,
+// FALSE and NULL. Property names and string comparisons ignore case, as in WMI; a comparison with a
+// missing (NULL) value is false.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -19,7 +20,7 @@ namespace System.Management
         private int _position;
 
         /// <summary>
-        /// Tokenizes a WQL text; a full query's parser can take the tokens after WHERE from here.
+        /// Tokenizes a WQL text.
         /// </summary>
         private WqlCondition(string text)
         {
@@ -79,14 +80,23 @@ namespace System.Management
         }
 
         /// <summary>
-        /// Parses a condition into a test of one instance's properties.
+        /// Parses a query into its class and a test of one instance's properties (true for all
+        /// without a WHERE).
         /// </summary>
-        public static Func<IDictionary<string, string>, bool> Parse(string condition)
+        public static (string ClassName, Func<IDictionary<string, string>, bool> Test) ParseQuery(string query)
         {
-            var parser = new WqlCondition(condition);
-            var test = parser.Or();
+            var parser = new WqlCondition(query);
+            parser.Expect(Kind.Name, "SELECT");
+            parser.Expect(Kind.Symbol, "*");
+            parser.Expect(Kind.Name, "FROM");
+            var className = parser._tokens[parser._position++];
+            if (className.Kind != Kind.Name)
+            {
+                throw parser.Invalid();
+            }
+            var test = parser.Accept("WHERE") ? parser.Or() : instance => true;
             parser.Expect(Kind.End, "");
-            return test;
+            return (className.Text, test);
         }
 
         private Func<IDictionary<string, string>, bool> Or()
@@ -224,7 +234,11 @@ namespace System.Management
             {
                 return false;
             }
-            var regex = "^" + Regex.Escape(pattern.ToString()).Replace("%", ".*").Replace("_", ".") + "$";
+            // % is any run of characters, _ any one, [...] one of a set ([^...] none of it).
+            var regex = "^" + Regex.Replace(pattern.ToString(), @"%|_|\[\^?[^\]]*\]|[^%_\[]+|\[", part =>
+                part.Value == "%" ? ".*" : part.Value == "_" ? "." :
+                part.Value.Length > 2 && part.Value[0] == '[' ? "[" + part.Value.Substring(1, part.Value.Length - 2).Replace("\\", @"\\") + "]" :
+                Regex.Escape(part.Value)) + "$";
             return Regex.IsMatch(value.ToString(), regex, RegexOptions.IgnoreCase | RegexOptions.Singleline);
         }
 
@@ -256,7 +270,7 @@ namespace System.Management
 
         private Exception Invalid()
         {
-            return new ArgumentException($"Invalid WQL condition: {_text}");
+            return new ArgumentException($"Invalid WQL: {_text}");
         }
     }
 }
