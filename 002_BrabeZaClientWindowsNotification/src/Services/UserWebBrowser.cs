@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.Diagnostics;
+using Common.Logging;
 
 namespace BrabeZa.Client.Windows.Platform.Browsers
 {
@@ -8,13 +10,23 @@ namespace BrabeZa.Client.Windows.Platform.Browsers
     }
 
     /// <summary>
-    /// Opens the address in the user's browser through the system's opener for it.
+    /// Opens the address in the user's browser through the system's opener for it; a machine with
+    /// no opener gets a warning in the log, and the tray app goes on.
     /// </summary>
     public class UserWebBrowser : IUserWebBrowser
     {
+        private static readonly ILog Log = LogManager.GetLogger<UserWebBrowser>();
+
         public void Open(string address)
         {
-            Process.Start(new ProcessStartInfo(address) { UseShellExecute = true });
+            try
+            {
+                Process.Start(new ProcessStartInfo(address) { UseShellExecute = true });
+            }
+            catch (Win32Exception e)
+            {
+                Log.Warn($"Could not open {address}: {e.Message}");
+            }
         }
     }
 }
