@@ -157,7 +157,7 @@ namespace BrabeZa.Client.Windows.Notification.App
 
                     // Ceiling counts a partial day as a whole one: 4.2 days left gives 5, and 0.5
                     // hours past expiry gives 0, which already counts as expired.
-                    var daysLeft = Math.Ceiling(expDate.Subtract(DateTime.Now).TotalDays);
+                    var daysLeft = Math.Ceiling(expDate.Subtract(DateTime.UtcNow).TotalDays);
 
                     // Each flag makes its balloon show once; the flags are reset only when more
                     // than 5 days remain again, for example after a renewal.
@@ -261,11 +261,11 @@ namespace BrabeZa.Client.Windows.Notification.App
 
                 var expDate = subscription.ExpirationTime.ToDateTime();
 
-                var freeTrialMinutesLeft = expDate.Subtract(DateTime.Now).TotalMinutes;
+                var freeTrialMinutesLeft = expDate.Subtract(DateTime.UtcNow).TotalMinutes;
                 // The trial is taken to start exactly 30 days before its expiration time.
                 var freeTrialStartDate = subscription.ExpirationTime.ToDateTime().AddDays(-30);
 
-                var minutesSinceFreeTrialStart = DateTime.Now.Subtract(freeTrialStartDate).TotalMinutes;
+                var minutesSinceFreeTrialStart = DateTime.UtcNow.Subtract(freeTrialStartDate).TotalMinutes;
                 var isAutoBillSubscription = _subscriptionService.Subscription.AutoBill;
 
                 // Each window is only 5 minutes wide, matching the check interval so a tick lands

@@ -37,12 +37,13 @@ namespace BrabeZa.Client.Windows.Notification.App
             var settingsStorage = new FileTypedStorage(Path.Combine(settingsFolder, "NotificationSettings.txt"));
             var sideStorage = new FileTypedStorage(Path.Combine(settingsFolder, "PreferencesSideStorage.txt"));
 
-            var engine = new EngineStandIn(Environment.GetEnvironmentVariable("ENGINE_STATE") ?? "engine-state");
+            var stateFilePath = Environment.GetEnvironmentVariable("ENGINE_STATE") ?? "engine-state";
+            var engine = new EngineStandIn(stateFilePath);
             engine.Watch();
 
             var notificationsManager = new NotificationsManager(engine, engine, engine, engine, syncContext,
                 new LanguageService(), new UIMessageService(), new UserWebBrowser(), sideStorage,
-                new ClientUIService(Path.Combine(appFolder, "BrabeZa.Client.Windows.exe")), engine,
+                new ClientUIService(Path.Combine(appFolder, "BrabeZa.Client.Windows.exe"), stateFilePath), engine,
                 new NotificationSettingsService(settingsStorage), new SettingsService(settingsStorage), engine);
             notificationsManager.Init();
 
