@@ -13,7 +13,7 @@ host="${HOST_ROOT:-$PWD/host}"
 configuration="${CONFIGURATION:-Debug}"
 tools="$root/stubs/WindowsTools/bin/$configuration/net48/WindowsTools.exe"
 
-mkdir -p "$host"/{installer,bootstrap/amd64,splittunnel,xvpnd,tap,bin,wmi} "$host/C:/ProgramData/BrabeZa/v4"
+mkdir -p "$host"/{installer,bootstrap/amd64,splittunnel,xvpnd,tap,bin,wmi}
 cp -r "$root/001_BrabeZaClientInstaller/bin/$configuration/net48/." "$host/installer/"
 # The tools stand-in under each tool's name; executable, as Mono finds a program on PATH only then.
 for tool in bootstrap/amd64/nssm splittunnel/brabezadriverinstaller tap/tapinstall bin/net; do

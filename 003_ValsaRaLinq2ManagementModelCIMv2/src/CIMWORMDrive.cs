@@ -15,7 +15,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// Uses its own CIMWORMDrive enum types. Values from the CD-ROM or scanner enums need an
+        /// Uses the CIMMediaAccessDevice enum types. Values from the CD-ROM or scanner enums need an
         /// explicit cast and carry no guarantee of meaning the same thing.
         /// </summary>
         CIMMediaAccessDeviceAvailability availability;

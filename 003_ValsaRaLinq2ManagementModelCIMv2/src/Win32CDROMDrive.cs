@@ -15,8 +15,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// Each class has its own enum types (Win32CDROMDriveAvailability here,
-        /// CIMWORMDriveAvailability in the write-once class). A value from one cannot be stored in
+        /// The two classes have different enum types (Win32CDROMDriveAvailability here,
+        /// CIMMediaAccessDeviceAvailability in the write-once class). A value from one cannot be stored in
         /// the other without an explicit cast.
         /// </summary>
         Win32CDROMDriveAvailability availability;

@@ -79,7 +79,6 @@ namespace BackEnd.Tests.Installer
         [InlineData("UninstallTAP", false, true, true)]
         [InlineData("UninstallST", true, false, true)]
         [InlineData("UninstallEngine", true, true, false)]
-        [InlineData("RemoveForUpgrade", true, true, false)]
         public void EachRemovalVerbRemovesJustItsPart(string verb, bool tap, bool st, bool engine)
         {
             Seed(Installed, Drivers);

@@ -12,7 +12,7 @@ namespace BackEnd.Tests.Installer
 
         public InstallerProgramTests()
         {
-            Directory.CreateDirectory(Path.Combine(_workDirectory, "C:", "ProgramData", "BrabeZa", "v4"));
+            Directory.CreateDirectory(_workDirectory);
             Environment.CurrentDirectory = _workDirectory;
         }
 

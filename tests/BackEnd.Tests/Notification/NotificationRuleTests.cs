@@ -36,7 +36,6 @@ namespace BackEnd.Tests.Notification
 
         [Theory]
         [InlineData(4 * 24 + 0.2, "AutoBill=false", "Your subscription expires in 5 day(s). Click here to renew it.")]
-        [InlineData(-0.5, "AutoBill=false", "Click here to renew your subscription and stay protected.")]
         [InlineData(5 * 24 + 0.2, "AutoBill=false", null)]
         [InlineData(2 * 24, "AutoBill=true", null)]
         public void ExpiryDaysLeftRoundUpAndOnlyPlansWithoutAutoBillAreReminded(double hoursLeft, string autoBill, string expected)

@@ -86,7 +86,7 @@ namespace BackEnd.Tests.Updater
         private string SkipInfo(string extra = "") =>
             $"{_client} /skipinfo{extra} -server=\"{new Uri(_server + "/wyserver.wys")}\" -appserviceport=49152";
 
-        // Jobs (PLAN.md, 005)
+        // One test a job: start, search, apply, the idle loop, the executor's start, the update address
 
         [Fact]
         public void StartSchedulesPeriodicAndDelayedBackgroundChecks()
