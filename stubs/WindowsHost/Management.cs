@@ -1,7 +1,7 @@
 // Stand-in for WMI's query classes in System.Management (which throw NotImplementedException under
 // Mono), with the members the installer and the LINQ-to-WMI library (003) call: a SelectQuery of a
-// class with a WQL condition or an ObjectQuery of WQL text (SELECT * FROM class [WHERE condition]),
-// run by a ManagementObjectSearcher, on the local machine's scope, over the instances of the
+// class with a WQL condition (SELECT * FROM class [WHERE condition]), run by a
+// ManagementObjectSearcher, on the local machine's scope, over the instances of the
 // repository named by WMI_REPOSITORY; property values by name, the CIM datetime converter.
 using System.Collections;
 using System.Collections.Generic;
@@ -11,18 +11,9 @@ using System.Runtime.InteropServices;
 
 namespace System.Management
 {
-    public class ObjectQuery
+    public abstract class ObjectQuery
     {
-        public ObjectQuery()
-        {
-        }
-
-        public ObjectQuery(string query)
-        {
-            QueryString = query;
-        }
-
-        public virtual string QueryString { get; set; }
+        public abstract string QueryString { get; }
     }
 
     public class SelectQuery : ObjectQuery

@@ -23,11 +23,6 @@ namespace BrabeZa.Client.Setup.Bootstrapper.Helpers
             return new PathString($@"{path}\{part}");
         }
 
-        public static PathString operator +(PathString path, string part)
-        {
-            return path + (object)part;
-        }
-
         public override string ToString()
         {
             return _path;

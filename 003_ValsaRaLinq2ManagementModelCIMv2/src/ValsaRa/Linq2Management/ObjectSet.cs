@@ -64,10 +64,9 @@ namespace ValsaRa.Linq2Management
         /// </summary>
         private IEnumerable<T> Fetch(List<string> conditions)
         {
-            var query = "SELECT * FROM " + _className +
-                (conditions.Count == 0 ? "" : " WHERE " + string.Join(" AND ", conditions));
+            var query = new SelectQuery(_className) { Condition = string.Join(" AND ", conditions) };
             var scope = new ManagementScope($@"\\{_machineName}\{_namespacePath}", _connectionOptions);
-            foreach (ManagementBaseObject instance in new ManagementObjectSearcher(scope, new ObjectQuery(query)).Get())
+            foreach (ManagementBaseObject instance in new ManagementObjectSearcher(scope, query).Get())
             {
                 yield return Map(instance);
             }
