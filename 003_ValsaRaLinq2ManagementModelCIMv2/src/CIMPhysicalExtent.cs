@@ -22,14 +22,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         public enum CIMPhysicalExtentAccess
 { 
 	/// <summary>
-	/// Reserved is 0, so an Access never assigned reads as Reserved.
+	/// Reserved is 0, the same value as Unknown, so an Access never assigned matches both names.
 	/// </summary>
 	Reserved = 0,
-	Unknown = 1,
-	Readable = 2,
-	Writeable = 3,
-	Readable_Writeable = 4,
-	Write_Once = 5
+	Unknown = 0,
+	Readable = 1,
+	Writeable = 2,
+	Readable_Writeable = 3,
+	Write_Once = 4
 }
 		private CIMPhysicalExtentAccess access;
 		public CIMPhysicalExtentAccess Access
