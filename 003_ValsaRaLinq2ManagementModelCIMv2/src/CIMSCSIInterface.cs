@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSCSIInterface
     {
         private CIMSCSIInterfaceAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -29,7 +29,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIMTYPE qualifier names CIM_SCSIController as the class this end refers to.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SCSIController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -39,7 +39,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to any CIM_LogicalDevice behind the SCSI controller.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
