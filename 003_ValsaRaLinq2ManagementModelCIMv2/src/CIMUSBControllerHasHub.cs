@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMUSBControllerHasHub
     {
         private CIMUSBControllerHasHubAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a CIM_USBController.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_USBController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -38,7 +38,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// devices.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_USBHub")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
