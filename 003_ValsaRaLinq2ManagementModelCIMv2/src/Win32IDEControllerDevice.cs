@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32IDEControllerDevice
     {
         private Win32IDEControllerDeviceAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIMTYPE qualifier names Win32_IDEController as the class this end refers to.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_IDEController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a CIM_LogicalDevice, the device on the IDE controller.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
