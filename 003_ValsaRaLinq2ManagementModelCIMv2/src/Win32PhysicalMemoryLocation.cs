@@ -13,9 +13,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The qualifier marks this as the array end; PartComponent is the module end.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PhysicalMemoryArray")]
-        public Int16 GroupComponent {get; set;}  
+        public String GroupComponent {get; set;}  
         public String LocationWithinContainer {get; set;}  
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PhysicalMemory")]
-        public Int16 PartComponent {get; set;}  
+        public String PartComponent {get; set;}  
     }  
 }
