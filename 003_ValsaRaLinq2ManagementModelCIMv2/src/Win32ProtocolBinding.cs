@@ -16,26 +16,26 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Antecedent to Win32_NetworkProtocol, Dependent to Win32_SystemDriver, and Device to
         /// Win32_NetworkAdapter.
         /// </summary>
-        private short antecedent;
-        private short dependent;
-        private short device;
+        private string antecedent;
+        private string dependent;
+        private string device;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NetworkProtocol")]
-        public short Antecedent
+        public string Antecedent
         {
             get { return this.antecedent; }
             set { this.antecedent = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SystemDriver")]
-        public short Dependent
+        public string Dependent
         {
             get { return this.dependent; }
             set { this.dependent = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NetworkAdapter")]
-        public short Device
+        public string Device
         {
             get { return this.device; }
             set { this.device = value; }
