@@ -10,11 +10,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     }
 
     /// <summary>
-    /// Only three show modes are named, at 0, 3 and 7; any other number has no name here.
+    /// Only three show modes are named, at 1, 3 and 7; any other number has no name here.
     /// </summary>
     public enum Win32ShortcutActionShowCmd : uint
     {
-        SW_SHOWNORMAL = 0,
+        SW_SHOWNORMAL = 1,
         SW_SHOWMAXIMIZED = 3,
         SW_SHOWMINNOACTIVE = 7,
     }
