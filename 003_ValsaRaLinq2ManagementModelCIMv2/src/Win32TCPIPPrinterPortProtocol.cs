@@ -1,11 +1,11 @@
 namespace ValsaRa.Linq2Management.Model.CIMv2
 {
     /// <summary>
-    /// Raw is 0, so an uninitialised value reads as Raw.
+    /// Raw is 1 and Lpr is 2, matching the codes the port reports.
     /// </summary>
     public enum Win32TCPIPPrinterPortProtocol : uint
     {
-        Raw = 0,
-        Lpr = 1
+        Raw = 1,
+        Lpr = 2
     }
 }
