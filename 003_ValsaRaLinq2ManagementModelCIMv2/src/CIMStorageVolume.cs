@@ -22,15 +22,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 { 
 	/// <summary>
 	/// The numbers, not the member names, identify each access code, so changing a value changes
-	/// which code the member stands for. Reserved is 0, so an Access never assigned reads as
-	/// Reserved.
+	/// which code the member stands for. Reserved is 0, the same value as
+	/// Unknown, so an Access never assigned matches both names.
 	/// </summary>
 	Reserved = 0,
-	Unknown = 1,
-	Readable = 2,
-	Writeable = 3,
-	Readable_Writeable = 4,
-	Write_Once = 5
+	Unknown = 0,
+	Readable = 1,
+	Writeable = 2,
+	Readable_Writeable = 3,
+	Write_Once = 4
 }
 		private CIMStorageVolumeAccess access;
 		public CIMStorageVolumeAccess Access
@@ -374,11 +374,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         public enum Win32VolumeAccess
 { 
 	Reserved = 0,
-	Unknown = 1,
-	Readable = 2,
-	Writeable = 3,
-	Readable_Writeable = 4,
-	Write_Once = 5
+	Unknown = 0,
+	Readable = 1,
+	Writeable = 2,
+	Readable_Writeable = 3,
+	Write_Once = 4
 }
 		private Win32VolumeAccess access;
 		public Win32VolumeAccess Access
