@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short next;
-        private short prior;
+        private string next;
+        private string prior;
 
         /// <summary>
         /// The CIMTYPE qualifier marks Next as a reference to CIM_Action. Prior below carries the
         /// same target class.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Action")]
-        public short Next
+        public string Next
         {
             get { return this.next; }
             set { this.next = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Action")]
-        public short Prior
+        public string Prior
         {
             get { return this.prior; }
             set { this.prior = value; }

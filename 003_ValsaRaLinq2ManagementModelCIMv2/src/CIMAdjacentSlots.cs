@@ -9,9 +9,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private bool sharedSlots;
 
-		private short slotA;
+		private string slotA;
 
-		private short slotB;
+		private string slotB;
 
 		/// <summary>
 		/// The qualifier gives the WMI type as real32, matching the C# float.
@@ -34,7 +34,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// apart.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Slot")]
-        public short SlotA
+        public string SlotA
         {
 			get => slotA;
 			set => slotA = value;
@@ -42,7 +42,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Slot")]
 
-        public short SlotB
+        public string SlotB
         {
 			get => slotB;
 			set => slotB = value;

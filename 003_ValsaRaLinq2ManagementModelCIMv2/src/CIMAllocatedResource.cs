@@ -8,16 +8,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="CIM_AllocatedResource", Namespace="root\\CIMv2")]
 	public class CIMAllocatedResource
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_SystemResource")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

@@ -7,11 +7,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="CIM_AssociatedAlarm", Namespace="root\\CIMv2")]
     public class CIMAssociatedAlarm {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_AlarmDevice")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// This end uses a broader class than the alarm end.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

@@ -9,18 +9,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_Battery end, named by the qualifier. It defaults to 0 and is stored unchecked.
+        /// The CIM_Battery end, named by the qualifier. It defaults to null and is stored unchecked.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
-        /// The CIM_LogicalDevice end. Reads return the stored short with no lookup.
+        /// The CIM_LogicalDevice end. Reads return the stored path with no lookup.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Battery")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -34,7 +34,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_Memory end, named by the CIMTYPE qualifier. It starts at 0, and the setter
-        /// stores any short.
+        /// The CIM_Memory end, named by the CIMTYPE qualifier. It starts as null, and the setter
+        /// stores any path.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_LogicalDevice end. It has the same plain accessors as Antecedent.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Memory")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -12,7 +12,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIM_Memory end, per the qualifier. Only Antecedent and Dependent carry CIMTYPE
         /// qualifiers here.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// Unsigned 32-bit with no unit conversion in this class. It defaults to 0, so an unset
@@ -23,11 +23,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// The CIM_Processor end, stored unchecked like Antecedent.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Memory")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -54,7 +54,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Processor")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -9,20 +9,20 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_Sensor end of the association. It defaults to 0, and the setter accepts any
-        /// short.
+        /// The CIM_Sensor end of the association. It defaults to null, and the setter accepts any
+        /// path.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_LogicalDevice end. A read returns exactly the stored value and does no lookup of
         /// the referenced object.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Sensor")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -9,15 +9,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_CurrentSensor end, named by the CIMTYPE qualifier. It defaults to 0, and
+        /// The CIM_CurrentSensor end, named by the CIMTYPE qualifier. It defaults to null, and
         /// assignments are stored without checks.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_PowerSupply end, with the same plain storage as Antecedent.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>
         /// Unlike the two ends, this property carries no CIMTYPE qualifier. Its type is a separate
@@ -28,7 +28,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_CurrentSensor")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -42,7 +42,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PowerSupply")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -9,15 +9,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_VoltageSensor end, per the qualifier. It starts at 0, and values are stored
+        /// The CIM_VoltageSensor end, per the qualifier. It starts as null, and values are stored
         /// unvalidated.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_PowerSupply end, shared in kind with the current-sensor association.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>
         /// This member has no CIMTYPE qualifier, matching the layout of the current-sensor class.
@@ -28,7 +28,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_VoltageSensor")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -42,7 +42,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PowerSupply")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

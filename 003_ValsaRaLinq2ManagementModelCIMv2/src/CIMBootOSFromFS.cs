@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="CIM_BootOSFromFS", Namespace="root\\CIMv2")]
     public class CIMBootOSFromFS {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_FileSystem")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         }
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_OperatingSystem")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

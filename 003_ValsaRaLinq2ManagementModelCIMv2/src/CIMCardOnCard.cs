@@ -14,10 +14,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// contained.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Card")]
-        public Int16 GroupComponent {get; set;}  
+        public String GroupComponent {get; set;}  
         public String LocationWithinContainer {get; set;}  
         public String MountOrSlotDescription {get; set;}  
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Card")]
-        public Int16 PartComponent {get; set;}  
+        public String PartComponent {get; set;}  
     }  
 }

@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short collection;
-        private short collectionInCollection;
+        private string collection;
+        private string collectionInCollection;
 
         /// <summary>
         /// Both ends carry the same CIMTYPE reference to CIM_CollectionOfMSEs, so only the property
         /// name tells the containing collection from the contained one.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_CollectionOfMSEs")]
-        public short Collection
+        public string Collection
         {
             get { return this.collection; }
             set { this.collection = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_CollectionOfMSEs")]
-        public short CollectionInCollection
+        public string CollectionInCollection
         {
             get { return this.collectionInCollection; }
             set { this.collectionInCollection = value; }

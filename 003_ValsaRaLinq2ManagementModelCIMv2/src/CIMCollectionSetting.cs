@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short collection;
-        private short setting;
+        private string collection;
+        private string setting;
 
         /// <summary>
         /// Collection refers to CIM_CollectionOfMSEs and Setting to CIM_Setting, per their CIMTYPE
         /// qualifiers. The two ends point at different classes.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_CollectionOfMSEs")]
-        public short Collection
+        public string Collection
         {
             get { return this.collection; }
             set { this.collection = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Setting")]
-        public short Setting
+        public string Setting
         {
             get { return this.setting; }
             set { this.setting = value; }

@@ -5,16 +5,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "CIM_Component", Namespace = "root\\CIMv2")]
 	public class CIMComponent
 	{
-		private short groupComponent;
+		private string groupComponent;
 
-		private short partComponent;
+		private string partComponent;
 
 		/// <summary>
 		/// Group and part both reference CIM_ManagedSystemElement, so only the property name tells
 		/// the two ends apart.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
-        public short GroupComponent
+        public string GroupComponent
         {
 			get => groupComponent;
 			set => groupComponent = value;
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
 
-        public short PartComponent
+        public string PartComponent
         {
 			get => partComponent;
 			set => partComponent = value;

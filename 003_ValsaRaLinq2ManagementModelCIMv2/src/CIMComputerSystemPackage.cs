@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_PhysicalPackage end, named by the qualifier. The field starts at 0, and the
+        /// The CIM_PhysicalPackage end, named by the qualifier. The field starts as null, and the
         /// accessors store and return it directly.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_UnitaryComputerSystem end, using the same plain storage.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalPackage")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_UnitaryComputerSystem")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="CIM_ConnectedTo", Namespace="root\\CIMv2")]
     public class CIMConnectedTo {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalConnector")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -25,7 +25,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// This end refers to the same class as Antecedent.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalConnector")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_LogicalDevice end, per the qualifier on Antecedent. The field starts at 0, and
-        /// no range or null check applies since short is a value type.
+        /// The CIM_LogicalDevice end, per the qualifier on Antecedent. The field starts as null, and
+        /// no check applies to the path.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_ServiceAccessPoint end. Both ends use identical unchecked accessors.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ServiceAccessPoint")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

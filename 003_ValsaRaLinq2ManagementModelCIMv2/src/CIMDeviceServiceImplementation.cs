@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_LogicalDevice end, per the CIMTYPE qualifier. It starts at 0, and any short is
+        /// The CIM_LogicalDevice end, per the CIMTYPE qualifier. It starts as null, and any path is
         /// accepted.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_Service end. The getter returns the last assigned value.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -8,18 +8,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	public class CIMDeviceSoftware
 	{
 
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		CIMDeviceSoftwarePurpose purpose;
 		string purposeDescription;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_SoftwareElement")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

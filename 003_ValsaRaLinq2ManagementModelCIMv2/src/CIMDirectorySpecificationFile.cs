@@ -12,15 +12,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMDirectorySpecificationFile
     {
         
-        private short _DirectorySpecification;
+        private string _DirectorySpecification;
         
-        private short _FileSpecification;
+        private string _FileSpecification;
         
         /// <summary>
         /// The CIMTYPE qualifier makes this a reference to a CIM_DirectorySpecification instance.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DirectorySpecification")]
-        public short DirectorySpecification
+        public string DirectorySpecification
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// A reference to a CIM_FileSpecification instance.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_FileSpecification")]
-        public short FileSpecification
+        public string FileSpecification
         {
             get
             {

@@ -13,15 +13,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMElementConfiguration
     {
         
-        private short _Configuration;
+        private string _Configuration;
         
-        private short _Element;
+        private string _Element;
         
         /// <summary>
         /// The CIMTYPE qualifier marks this as a reference to a CIM_Configuration instance.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Configuration")]
-        public short Configuration
+        public string Configuration
         {
             get
             {
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Also a reference, here to CIM_ManagedSystemElement.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ManagedSystemElement")]
-        public short Element
+        public string Element
         {
             get
             {

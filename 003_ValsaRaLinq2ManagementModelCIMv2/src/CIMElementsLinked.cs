@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="CIM_ElementsLinked", Namespace="root\\CIMv2")]
     public class CIMElementsLinked {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalLink")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         }
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalElement")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

@@ -8,12 +8,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMFRUIncludesProduct
     {
 
-        private short ComponentField;
+        private string ComponentField;
 
-        private short FRUField;
+        private string FRUField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Component
+        public string Component
         {
             get
             {
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FRU")]
-        public short FRU
+        public string FRU
         {
             get
             {

@@ -5,16 +5,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "CIM_HostedFileSystem", Namespace = "root\\CIMv2")]
 	public class CIMHostedFileSystem
 	{
-		private short groupComponent;
+		private string groupComponent;
 
-		private short partComponent;
+		private string partComponent;
 
 		/// <summary>
 		/// The group end references CIM_ComputerSystem and the part end CIM_FileSystem; the
 		/// qualifiers carry those WMI types.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ComputerSystem")]
-        public short GroupComponent
+        public string GroupComponent
         {
 			get => groupComponent;
 			set => groupComponent = value;
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FileSystem")]
 
-        public short PartComponent
+        public string PartComponent
         {
 			get => partComponent;
 			set => partComponent = value;

@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_System end, per the CIMTYPE qualifier. It defaults to 0, and values are stored
+        /// The CIM_System end, per the CIMTYPE qualifier. It defaults to null, and values are stored
         /// unchecked.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_Service end. The getter returns the last set value.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_System")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -8,10 +8,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMInstalledOS
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ComputerSystem")]
-        public short GroupComponent { get; set; }
+        public string GroupComponent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_OperatingSystem")]
-        public short PartComponent { get; set; }
+        public string PartComponent { get; set; }
 
         public bool PrimaryOS { get; set; }
     }

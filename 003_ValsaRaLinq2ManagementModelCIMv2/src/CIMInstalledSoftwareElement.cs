@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMInstalledSoftwareElement
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SoftwareElement")]
-        public short Software { get; set; }
+        public string Software { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ComputerSystem")]
-        public short System { get; set; }
+        public string System { get; set; }
     }
 }

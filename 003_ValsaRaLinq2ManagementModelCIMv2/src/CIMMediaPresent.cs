@@ -9,11 +9,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "CIM_MediaPresent", Namespace = "root\\CIMv2")]
     public class CIMMediaPresent
     {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_MediaAccessDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get => antecedent;
             set
@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_StorageExtent")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -13,9 +13,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIMTYPE qualifier records that this end refers to the CIM_Card holding the memory.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Card")]
-        public Int16 GroupComponent {get; set;}  
+        public String GroupComponent {get; set;}  
         public String LocationWithinContainer {get; set;}  
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalMemory")]
-        public Int16 PartComponent {get; set;}  
+        public String PartComponent {get; set;}  
     }  
 }

@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The CIM_CoolingDevice end, per the CIMTYPE qualifier. It defaults to 0, and the setter
+        /// The CIM_CoolingDevice end, per the CIMTYPE qualifier. It defaults to null, and the setter
         /// stores any value.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The CIM_PhysicalPackage end. No lookup or validation happens on access.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_CoolingDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalPackage")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

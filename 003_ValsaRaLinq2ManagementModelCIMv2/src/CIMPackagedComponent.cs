@@ -14,9 +14,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIMTYPE qualifier records that this end refers to a CIM_PhysicalPackage instance.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalPackage")]
-        public Int16 GroupComponent {get; set;}  
+        public String GroupComponent {get; set;}  
         public String LocationWithinContainer {get; set;}  
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalComponent")]
-        public Int16 PartComponent {get; set;}  
+        public String PartComponent {get; set;}  
     }  
 }

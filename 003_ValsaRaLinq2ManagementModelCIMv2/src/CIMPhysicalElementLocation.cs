@@ -9,12 +9,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMPhysicalElementLocation
     {
 
-        private short ElementField;
+        private string ElementField;
 
-        private short PhysicalLocationField;
+        private string PhysicalLocationField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalElement")]
-        public short Element
+        public string Element
         {
             get
             {
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Location")]
-        public short PhysicalLocation
+        public string PhysicalLocation
         {
             get
             {

@@ -12,7 +12,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIM_DataFile end, per the qualifier. Only the two ends carry CIMTYPE qualifiers, and
         /// the other properties are plain values.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// A 64-bit unsigned field, so any address value up to ulong.MaxValue fits. It defaults to
@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// The CIM_Process end.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>
         /// Unsigned, so negative counts cannot be stored. It defaults to 0 until set.
@@ -43,7 +43,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DataFile")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -70,7 +70,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Process")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

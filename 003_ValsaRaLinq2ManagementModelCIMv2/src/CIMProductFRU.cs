@@ -8,12 +8,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMProductFRU
     {
 
-        private short FRUField;
+        private string FRUField;
 
-        private short ProductField;
+        private string ProductField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FRU")]
-        public short FRU
+        public string FRU
         {
             get
             {
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Product
+        public string Product
         {
             get
             {

@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short child;
-        private short parent;
+        private string child;
+        private string parent;
 
         /// <summary>
         /// Child and Parent share the same CIMTYPE reference to CIM_Product, so swapping the two
         /// properties would invert the hierarchy with no type error.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Child
+        public string Child
         {
             get { return this.child; }
             set { this.child = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Parent
+        public string Parent
         {
             get { return this.parent; }
             set { this.parent = value; }

@@ -8,12 +8,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMProductPhysicalElements
     {
 
-        private short ComponentField;
+        private string ComponentField;
 
-        private short ProductField;
+        private string ProductField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalElement")]
-        public short Component
+        public string Component
         {
             get
             {
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Product
+        public string Product
         {
             get
             {

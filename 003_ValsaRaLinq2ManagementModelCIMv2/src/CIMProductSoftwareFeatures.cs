@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMProductSoftwareFeatures
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Product { get; set; }
+        public string Product { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SoftwareFeature")]
-        public short Component { get; set; }
+        public string Component { get; set; }
     }
 }

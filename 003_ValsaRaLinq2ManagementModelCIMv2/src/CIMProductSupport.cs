@@ -5,15 +5,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "CIM_ProductSupport", Namespace = "root\\CIMv2")]
 	public class CIMProductSupport
 	{
-		private short product;
+		private string product;
 
-		private short support;
+		private string support;
 
 		/// <summary>
 		/// The CIMTYPE qualifier records the WMI-side type: a reference to CIM_Product.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Product")]
-        public short Product
+        public string Product
         {
 			get => product;
 			set => product = value;
@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SupportAccess")]
 
-        public short Support
+        public string Support
         {
 			get => support;
 			set => support = value;

@@ -13,16 +13,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="CIM_Realizes", Namespace="root\\CIMv2")]
 	public class CIMRealizes
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalElement")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

@@ -9,12 +9,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "CIM_RealizesDiskPartition", Namespace = "root\\CIMv2")]
     public class CIMRealizesDiskPartition
     {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private ulong startingAddress;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalMedia")]
-        public short Antecedent
+        public string Antecedent
         {
             get => antecedent;
             set
@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DiskPartition")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

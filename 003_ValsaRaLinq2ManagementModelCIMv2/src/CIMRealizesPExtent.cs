@@ -8,17 +8,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="CIM_RealizesPExtent", Namespace="root\\CIMv2")]
 	public class CIMRealizesPExtent
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		ulong startingAddress;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalMedia")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalExtent")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

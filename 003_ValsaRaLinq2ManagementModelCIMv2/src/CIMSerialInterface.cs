@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSerialInterface
     {
         private CIMSerialInterfaceAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         /// <summary>
         /// Flow control and parity use class-specific enum types, so a value outside those enums is
         /// still stored but has no named member.
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a CIM_SerialController.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SerialController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -47,7 +47,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to the CIM_LogicalDevice served over the serial link.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

@@ -12,15 +12,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSettingContext
     {
         
-        private short _Context;
+        private string _Context;
         
-        private short _Setting;
+        private string _Setting;
         
         /// <summary>
         /// The reference target is CIM_Configuration, even though the property is named Context.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Configuration")]
-        public short Context
+        public string Context
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// A reference to a CIM_Setting instance.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Setting")]
-        public short Setting
+        public string Setting
         {
             get
             {

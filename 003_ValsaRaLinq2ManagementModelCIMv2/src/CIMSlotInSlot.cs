@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="CIM_SlotInSlot", Namespace="root\\CIMv2")]
     public class CIMSlotInSlot {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Slot")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         }
         
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Slot")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

@@ -5,9 +5,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "CIM_SoftwareElementChecks", Namespace = "root\\CIMv2")]
 	public class CIMSoftwareElementChecks
 	{
-		private short check;
+		private string check;
 
-		private short element;
+		private string element;
 
 		private CIMSoftwareElementChecksPhase phase;
 
@@ -15,7 +15,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The qualifier gives the WMI-side type: a reference to CIM_Check.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
-        public short Check
+        public string Check
         {
 			get => check;
 			set => check = value;
@@ -25,7 +25,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// A reference to CIM_SoftwareElement.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SoftwareElement")]
-        public short Element
+        public string Element
         {
 			get => element;
 			set => element = value;

@@ -8,16 +8,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="CIM_SoftwareFeatureSAPImplementation", Namespace="root\\CIMv2")]
 	public class CIMSoftwareFeatureSAPImplementation
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_SoftwareFeature")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_ServiceAccessPoint")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

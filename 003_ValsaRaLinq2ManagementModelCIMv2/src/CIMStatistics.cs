@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "CIM_Statistics", Namespace = @"root\CIMv2")]
     public class CIMStatistics
     {
-        short elementValue;
+        string elementValue;
 
-        short statsValue;
+        string statsValue;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
-        public short Element
+        public string Element
         {
             get { return elementValue; }
             set { elementValue = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_StatisticalInformation")]
-        public short Stats
+        public string Stats
         {
             get { return statsValue; }
             set { statsValue = value; }

@@ -5,18 +5,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "CIM_StorageDefect", Namespace = @"root\CIMv2")]
     public class CIMStorageDefect
     {
-			short _Error;
+			string _Error;
 		/// <summary>
 		/// Both members carry reference qualifiers, naming CIM_StorageError and CIM_StorageExtent,
-		/// yet each stores a short.
+		/// and each stores the object path.
 		/// </summary>
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageError")]
-		public short Error {
+		public string Error {
 			get { return _Error; }
 			set { _Error = value; }
-		}		short _Extent;
+		}		string _Extent;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageExtent")]
-		public short Extent {
+		public string Extent {
 			get { return _Extent; }
 			set { _Extent = value; }
 		}	}

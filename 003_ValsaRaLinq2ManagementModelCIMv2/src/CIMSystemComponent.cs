@@ -5,16 +5,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "CIM_SystemComponent", Namespace = "root\\CIMv2")]
 	public class CIMSystemComponent
 	{
-		private short groupComponent;
+		private string groupComponent;
 
-		private short partComponent;
+		private string partComponent;
 
 		/// <summary>
 		/// The group end references CIM_System; the part end keeps the general
 		/// CIM_ManagedSystemElement reference.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_System")]
-        public short GroupComponent
+        public string GroupComponent
         {
 			get => groupComponent;
 			set => groupComponent = value;
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
 
-        public short PartComponent
+        public string PartComponent
         {
 			get => partComponent;
 			set => partComponent = value;

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSystemDevice
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_System")]
-        public short GroupComponent { get; set; }
+        public string GroupComponent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short PartComponent { get; set; }
+        public string PartComponent { get; set; }
     }
 }

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMToDirectorySpecification
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DirectorySpecification")]
-        public short DestinationDirectory { get; set; }
+        public string DestinationDirectory { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_CopyFileAction")]
-        public short FileName { get; set; }
+        public string FileName { get; set; }
     }
 }

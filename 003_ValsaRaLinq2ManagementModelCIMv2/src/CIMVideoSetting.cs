@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMVideoSetting
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_VideoController")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_VideoControllerResolution")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

@@ -182,22 +182,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_ProductProductDependency", Namespace="root\\CIMv2")]
     public class CIMProductProductDependency
     {
-        private short dependentProduct;
-        private short requiredProduct;
+        private string dependentProduct;
+        private string requiredProduct;
         private CIMProductProductDependencyTypeOfDependency typeOfDependency;
         /// <summary>
         /// The CIMTYPE qualifier carries the WMI type of this property: a reference to a
-        /// CIM_Product instance. The short type cannot express that, so dropping the qualifier
+        /// CIM_Product instance. The string type cannot express that, so dropping the qualifier
         /// loses the link. The same holds for every "ref:" qualifier in this file.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Product")]
-        public short DependentProduct { get => this.dependentProduct; set => this.dependentProduct = value; }
+        public string DependentProduct { get => this.dependentProduct; set => this.dependentProduct = value; }
         /// <summary>
         /// RequiredProduct refers to the same WMI class as DependentProduct. Only the property
         /// names tell the two ends of the dependency apart.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Product")]
-        public short RequiredProduct { get => this.requiredProduct; set => this.requiredProduct = value; }
+        public string RequiredProduct { get => this.requiredProduct; set => this.requiredProduct = value; }
 
         public CIMProductProductDependencyTypeOfDependency TypeOfDependency { get => this.typeOfDependency; set => this.typeOfDependency = value; }
     }
@@ -220,12 +220,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_CheckCheck", Namespace="root\\CIMv2")]
     public class Win32CheckCheck
     {
-        private short check;
-        private short location;
+        private string check;
+        private string location;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Check")]
-        public short Check { get => this.check; set => this.check = value; }
+        public string Check { get => this.check; set => this.check = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Check")]
-        public short Location { get => this.location; set => this.location = value; }
+        public string Location { get => this.location; set => this.location = value; }
     }
 
     /// <summary>
@@ -236,30 +236,30 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMCompatibleProduct
     {
         private string compatibilityDescription;
-        private short compatibleProduct;
-        private short product;
+        private string compatibleProduct;
+        private string product;
 
         public string CompatibilityDescription { get => this.compatibilityDescription; set => this.compatibilityDescription = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Product")]
-        public short CompatibleProduct { get => this.compatibleProduct; set => this.compatibleProduct = value; }
+        public string CompatibleProduct { get => this.compatibleProduct; set => this.compatibleProduct = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Product")]
-        public short Product { get => this.product; set => this.product = value; }
+        public string Product { get => this.product; set => this.product = value; }
     }
 
     [WMIClass(Name="CIM_ToDirectoryAction", Namespace="root\\CIMv2")]
     public class CIMToDirectoryAction
     {
-        private short destinationDirectory;
-        private short fileName;
+        private string destinationDirectory;
+        private string fileName;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DirectoryAction")]
-        public short DestinationDirectory { get => this.destinationDirectory; set => this.destinationDirectory = value; }
+        public string DestinationDirectory { get => this.destinationDirectory; set => this.destinationDirectory = value; }
         /// <summary>
         /// The qualifier makes FileName a reference to a CIM_CopyFileAction instance, not a file
-        /// name string. The short type does not show this, so keep the qualifier whenever this
+        /// name string. The string type does not show this, so keep the qualifier whenever this
         /// property is renamed or retyped.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_CopyFileAction")]
-        public short FileName { get => this.fileName; set => this.fileName = value; }
+        public string FileName { get => this.fileName; set => this.fileName = value; }
     }
 
     /// <summary>
@@ -269,15 +269,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_ActsAsSpare", Namespace="root\\CIMv2")]
     public class CIMActsAsSpare
     {
-        private short group;
+        private string group;
         private bool hotStandby;
-        private short spare;
+        private string spare;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_SpareGroup")]
-        public short Group { get => this.group; set => this.group = value; }
+        public string Group { get => this.group; set => this.group = value; }
 
         public bool HotStandby { get => this.hotStandby; set => this.hotStandby = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ManagedSystemElement")]
-        public short Spare { get => this.spare; set => this.spare = value; }
+        public string Spare { get => this.spare; set => this.spare = value; }
     }
 
     [WMIClass(Name="Win32Reg_SMSGuestVirtualMachine64", Namespace="root\\CIMv2")]
@@ -363,8 +363,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private string guidInheritedObjectType;
         private string guidObjectType;
         private uint inheritance;
-        private short securitySetting;
-        private short trustee;
+        private string securitySetting;
+        private string trustee;
         private Win32SecuritySettingAccessType type;
 
         public uint AccessMask { get => this.accessMask; set => this.accessMask = value; }
@@ -375,9 +375,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         public uint Inheritance { get => this.inheritance; set => this.inheritance = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SecuritySetting")]
-        public short SecuritySetting { get => this.securitySetting; set => this.securitySetting = value; }
+        public string SecuritySetting { get => this.securitySetting; set => this.securitySetting = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SID")]
-        public short Trustee { get => this.trustee; set => this.trustee = value; }
+        public string Trustee { get => this.trustee; set => this.trustee = value; }
 
         public Win32SecuritySettingAccessType Type { get => this.type; set => this.type = value; }
     }
@@ -393,8 +393,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private string guidInheritedObjectType;
         private string guidObjectType;
         private uint inheritance;
-        private short securitySetting;
-        private short trustee;
+        private string securitySetting;
+        private string trustee;
         private Win32LogicalFileAccessType type;
 
         public uint AccessMask { get => this.accessMask; set => this.accessMask = value; }
@@ -405,9 +405,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         public uint Inheritance { get => this.inheritance; set => this.inheritance = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogicalFileSecuritySetting")]
-        public short SecuritySetting { get => this.securitySetting; set => this.securitySetting = value; }
+        public string SecuritySetting { get => this.securitySetting; set => this.securitySetting = value; }
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SID")]
-        public short Trustee { get => this.trustee; set => this.trustee = value; }
+        public string Trustee { get => this.trustee; set => this.trustee = value; }
 
         public Win32LogicalFileAccessType Type { get => this.type; set => this.type = value; }
     }

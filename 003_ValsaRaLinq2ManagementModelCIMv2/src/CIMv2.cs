@@ -14,7 +14,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Value-type fields start at zero or false. A property the event never sets therefore
         /// reads as 0, not as missing, while string, array and object fields stay null.
         /// </summary>
-        private Int16 _consumer;
+        private String _consumer;
         private String _machine;
         private String _namespace;
         private String _providerName;
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// metadata beside the property.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:__EventConsumer")]
-        public Int16 Consumer
+        public String Consumer
         {
             get { return this._consumer; }
             set { this._consumer = value; }
@@ -74,7 +74,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "MSFT_WmiConsumerProviderSinkUnloaded", Namespace = @"root\CIMv2")]
     public class MSFTWmiConsumerProviderSinkUnloaded
     {
-        private Int16 _consumer;
+        private String _consumer;
         private String _machine;
         private String _namespace;
         private String _providerName;
@@ -82,11 +82,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private UInt64 _tIMECREATED;
 
         /// <summary>
-        /// Same CIMTYPE reference qualifier as on the loaded-sink class, with the same Int16
+        /// Same CIMTYPE reference qualifier as on the loaded-sink class, with the same String
         /// declared type.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:__EventConsumer")]
-        public Int16 Consumer
+        public String Consumer
         {
             get { return this._consumer; }
             set { this._consumer = value; }

@@ -12,8 +12,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SubDirectory
     {
         #region Property fields
-        short groupComponent;
-        short partComponent;
+        string groupComponent;
+        string partComponent;
         #endregion
         #region Constructors
 
@@ -30,16 +30,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// The CIMTYPE qualifier records that this property is a reference to a Win32_Directory
         /// instance. It keeps the reference target visible even though the property is stored as a
-        /// short.
+        /// string.
         /// </summary>
         [Qualifier(Name="CIMTYPE",Data="ref:Win32_Directory")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get{return this.groupComponent;}
             set{this.groupComponent=value;}
         }
         [Qualifier(Name="CIMTYPE",Data="ref:Win32_Directory")]
-        public short PartComponent
+        public string PartComponent
         {
             get{return this.partComponent;}
             set{this.partComponent=value;}
@@ -60,9 +60,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMContainer
     {
         #region Property fields
-        short groupComponent;
+        string groupComponent;
         string locationWithinContainer;
-        short partComponent;
+        string partComponent;
         #endregion
         #region Constructors
 
@@ -77,7 +77,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// inside it.
         /// </summary>
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_PhysicalPackage")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get{return this.groupComponent;}
             set{this.groupComponent=value;}
@@ -91,7 +91,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set{this.locationWithinContainer=value;}
         }
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_PhysicalElement")]
-        public short PartComponent
+        public string PartComponent
         {
             get{return this.partComponent;}
             set{this.partComponent=value;}
@@ -108,9 +108,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMConnectorOnPackage
     {
         #region Property fields
-        short groupComponent;
+        string groupComponent;
         string locationWithinContainer;
-        short partComponent;
+        string partComponent;
         #endregion
         #region Constructors
 
@@ -121,7 +121,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         #endregion
         #region Properties
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_PhysicalPackage")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get{return this.groupComponent;}
             set{this.groupComponent=value;}
@@ -132,7 +132,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set{this.locationWithinContainer=value;}
         }
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_PhysicalConnector")]
-        public short PartComponent
+        public string PartComponent
         {
             get{return this.partComponent;}
             set{this.partComponent=value;}
@@ -149,9 +149,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMPackageInChassis
     {
         #region Property fields
-        short groupComponent;
+        string groupComponent;
         string locationWithinContainer;
-        short partComponent;
+        string partComponent;
         #endregion
         #region Constructors
 
@@ -166,7 +166,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// part (PartComponent).
         /// </summary>
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_Chassis")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get{return this.groupComponent;}
             set{this.groupComponent=value;}
@@ -177,7 +177,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set{this.locationWithinContainer=value;}
         }
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_PhysicalPackage")]
-        public short PartComponent
+        public string PartComponent
         {
             get{return this.partComponent;}
             set{this.partComponent=value;}
@@ -195,9 +195,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property fields
         ushort bottomU;
-        short groupComponent;
+        string groupComponent;
         string locationWithinContainer;
-        short partComponent;
+        string partComponent;
         #endregion
         #region Constructors
 
@@ -221,7 +221,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// CIMPackageInChassis one level up.
         /// </summary>
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_Rack")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get{return this.groupComponent;}
             set{this.groupComponent=value;}
@@ -232,7 +232,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set{this.locationWithinContainer=value;}
         }
         [Qualifier(Name="CIMTYPE",Data="ref:CIM_Chassis")]
-        public short PartComponent
+        public string PartComponent
         {
             get{return this.partComponent;}
             set{this.partComponent=value;}

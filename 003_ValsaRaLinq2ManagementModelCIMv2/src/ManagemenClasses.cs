@@ -29,9 +29,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// instance. Each ref: qualifier in this file names the class its property refers to.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_OfflineFilesCache")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_OfflineFilesItem")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     /// <summary>
@@ -119,9 +119,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMRelatedStatistics
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_StatisticalInformation")]
-        public short RelatedStats { get; set; }
+        public string RelatedStats { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_StatisticalInformation")]
-        public short Stats { get; set; }
+        public string Stats { get; set; }
     }
 
     [WMIClass(Name = "Win32_OfflineFilesChangeInfo", Namespace = @"root\CIMv2")]
@@ -139,10 +139,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMExport
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Directory")]
-        public short Directory { get; set; }
+        public string Directory { get; set; }
         public string ExportedDirectoryName { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LocalFileSystem")]
-        public short LocalFS { get; set; }
+        public string LocalFS { get; set; }
     }
 
     [WMIClass(Name = "ADSK_ACLT_2010", Namespace = @"root\CIMv2")]
@@ -159,36 +159,36 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SoftwareElementResource
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareElement")]
-        public short Element { get; set; }
+        public string Element { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_MSIResource")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 
     [WMIClass(Name = "CIM_FRUPhysicalElements", Namespace = @"root\CIMv2")]
     public class CIMFRUPhysicalElements
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalElement")]
-        public short Component { get; set; }
+        public string Component { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FRU")]
-        public short FRU { get; set; }
+        public string FRU { get; set; }
     }
 
     [WMIClass(Name = "CIM_ParticipatesInSet", Namespace = @"root\CIMv2")]
     public class CIMParticipatesInSet
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalElement")]
-        public short Element { get; set; }
+        public string Element { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ReplacementSet")]
-        public short Set { get; set; }
+        public string Set { get; set; }
     }
 
     [WMIClass(Name = "CIM_FromDirectoryAction", Namespace = @"root\CIMv2")]
     public class CIMFromDirectoryAction
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FileAction")]
-        public short FileName { get; set; }
+        public string FileName { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DirectoryAction")]
-        public short SourceDirectory { get; set; }
+        public string SourceDirectory { get; set; }
     }
 
     [WMIClass(Name = "Win32_SID", Namespace = @"root\CIMv2")]
@@ -210,17 +210,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMElementCapacity
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalCapacity")]
-        public short Capacity { get; set; }
+        public string Capacity { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalElement")]
-        public short Element { get; set; }
+        public string Element { get; set; }
     }
 
     [WMIClass(Name = "Win32_ActionCheck", Namespace = @"root\CIMv2")]
     public class Win32ActionCheck
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Action")]
-        public short Action { get; set; }
+        public string Action { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
-        public short Check { get; set; }
+        public string Check { get; set; }
     }
 }

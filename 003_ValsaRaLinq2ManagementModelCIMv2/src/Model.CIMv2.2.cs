@@ -12,11 +12,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMApplicationSystemSoftwareFeature
     {
         /// <summary>
-        /// Backing fields for the two ends. Each has no initializer, so it holds 0 until the query
+        /// Backing fields for the two ends. Each has no initializer, so it holds null until the query
         /// layer or a caller assigns it.
         /// </summary>
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         /// <summary>
         /// The CIMTYPE qualifier records which management class this end refers to, here the
@@ -24,7 +24,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// class named.
         /// </summary>
         [Qualifier(Data="ref:CIM_ApplicationSystem", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
@@ -34,7 +34,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Part end of the association; the qualifier names the class on the contained side.
         /// </summary>
         [Qualifier(Data="ref:CIM_SoftwareFeature", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -47,21 +47,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_SystemProcesses")]
     public class Win32SystemProcesses
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         /// <summary>
         /// Group end refers to the computer system that owns the processes.
         /// </summary>
         [Qualifier(Data="ref:Win32_ComputerSystem", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_Process", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -74,18 +74,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_LinkHasConnector")]
     public class CIMLinkHasConnector
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_PhysicalLink", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_PhysicalConnector", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -98,18 +98,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_CollectionOfSensors")]
     public class CIMCollectionOfSensors
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_MultiStateSensor", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_BinarySensor", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -122,18 +122,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_ProcessThread")]
     public class CIMProcessThread
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_Process", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_Thread", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -146,18 +146,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_COMApplicationClasses")]
     public class Win32COMApplicationClasses
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_COMApplication", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_COMClass", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -171,18 +171,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_ClassicCOMApplicationClasses")]
     public class Win32ClassicCOMApplicationClasses
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_DCOMApplication", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_ClassicCOMClass", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -195,18 +195,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_DirectoryContainsFile")]
     public class CIMDirectoryContainsFile
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_Directory", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_DataFile", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -219,18 +219,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_FileStorage")]
     public class CIMFileStorage
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_FileSystem", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_LogicalFile", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -243,18 +243,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_UserInDomain")]
     public class Win32UserInDomain
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_NTDomain", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_UserAccount", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -267,18 +267,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_LoadOrderGroupServiceMembers")]
     public class Win32LoadOrderGroupServiceMembers
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_LoadOrderGroup", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_BaseService", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -292,18 +292,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_OperatingSystemSoftwareFeature")]
     public class CIMOperatingSystemSoftwareFeature
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_OperatingSystem", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_SoftwareFeature", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -317,18 +317,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_RedundancyComponent")]
     public class CIMRedundancyComponent
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_RedundancyGroup", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_ManagedSystemElement", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -342,18 +342,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_AggregateRedundancyComponent")]
     public class CIMAggregateRedundancyComponent
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_StorageRedundancyGroup", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_AggregatePExtent", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -367,18 +367,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_PExtentRedundancyComponent")]
     public class CIMPExtentRedundancyComponent
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_StorageRedundancyGroup", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_PhysicalExtent", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -391,18 +391,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_LogicalDiskRootDirectory")]
     public class Win32LogicalDiskRootDirectory
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_LogicalDisk", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_Directory", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -416,18 +416,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_SoftwareFeatureSoftwareElements")]
     public class CIMSoftwareFeatureSoftwareElements
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_SoftwareFeature", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_SoftwareElement", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -437,18 +437,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_SoftwareFeatureSoftwareElements")]
     public class Win32SoftwareFeatureSoftwareElements
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_SoftwareFeature", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_SoftwareElement", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -461,18 +461,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_VideoBIOSFeatureVideoBIOSElements")]
     public class CIMVideoBIOSFeatureVideoBIOSElements
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_VideoBIOSFeature", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_VideoBIOSElement", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -482,18 +482,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_BIOSFeatureBIOSElements")]
     public class CIMBIOSFeatureBIOSElements
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_BIOSFeature", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_BIOSElement", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -506,18 +506,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_MemoryDeviceArray")]
     public class Win32MemoryDeviceArray
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_MemoryArray", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_MemoryDevice", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -530,18 +530,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_GroupInDomain")]
     public class Win32GroupInDomain
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_NTDomain", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_Group", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -555,18 +555,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="CIM_OSProcess")]
     public class CIMOSProcess
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:CIM_OperatingSystem", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:CIM_Process", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -580,18 +580,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_GroupUser")]
     public class Win32GroupUser
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_Group", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_Account", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }
@@ -604,18 +604,18 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Namespace="root\\CIMv2", Name="Win32_ProgramGroupContents")]
     public class Win32ProgramGroupContents
     {
-        private short groupComponent;
-        private short partComponent;
+        private string groupComponent;
+        private string partComponent;
 
         [Qualifier(Data="ref:Win32_LogicalProgramGroup", Name="CIMTYPE")]
-        public short GroupComponent
+        public string GroupComponent
         {
             get { return groupComponent; }
             set { groupComponent = value; }
         }
 
         [Qualifier(Data="ref:Win32_ProgramGroupOrItem", Name="CIMTYPE")]
-        public short PartComponent
+        public string PartComponent
         {
             get { return partComponent; }
             set { partComponent = value; }

@@ -43,9 +43,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// is recorded.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_FileAction")]
-        public short FileName { get; set; }
+        public string FileName { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DirectorySpecification")]
-        public short SourceDirectory { get; set; }
+        public string SourceDirectory { get; set; }
     }
 
     [WMIClass(Name = "ADSK_ACAD_2006", Namespace = "root\\CIMv2")]
@@ -62,9 +62,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32PnPDevice
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short SameElement { get; set; }
+        public string SameElement { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PnPEntity")]
-        public short SystemElement { get; set; }
+        public string SystemElement { get; set; }
     }
 
     [WMIClass(Name = "CIM_StorageError", Namespace = "root\\CIMv2")]
@@ -101,9 +101,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ServiceSpecificationService
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ServiceSpecification")]
-        public short Check { get; set; }
+        public string Check { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Service")]
-        public short Element { get; set; }
+        public string Element { get; set; }
     }
 
     [WMIClass(Name = "OfficeSoftwareProtectionService", Namespace = "root\\CIMv2")]
@@ -163,9 +163,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ShareToDirectory
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Share")]
-        public short Share { get; set; }
+        public string Share { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Directory")]
-        public short SharedElement { get; set; }
+        public string SharedElement { get; set; }
     }
 
     [WMIClass(Name = "Windows_Install_Info", Namespace = "root\\CIMv2")]
@@ -201,9 +201,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// other.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
-        public short Check { get; set; }
+        public string Check { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Setting")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 
     [WMIClass(Name = "Win32_PatchFile", Namespace = "root\\CIMv2")]
@@ -215,27 +215,27 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// classes apart.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_FileSpecification")]
-        public short Check { get; set; }
+        public string Check { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Patch")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 
     [WMIClass(Name = "Win32_ODBCDriverAttribute", Namespace = "root\\CIMv2")]
     public class Win32ODBCDriverAttribute
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ODBCDriverSpecification")]
-        public short Check { get; set; }
+        public string Check { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ODBCAttribute")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 
     [WMIClass(Name = "Win32_ODBCDataSourceAttribute", Namespace = "root\\CIMv2")]
     public class Win32ODBCDataSourceAttribute
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ODBCDataSourceSpecification")]
-        public short Check { get; set; }
+        public string Check { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ODBCSourceAttribute")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 
     [WMIClass(Name = "ADSK_ASK_9", Namespace = "root\\CIMv2")]
@@ -249,9 +249,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ClientApplicationSetting
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_DCOMApplication")]
-        public short Application { get; set; }
+        public string Application { get; set; }
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DataFile")]
-        public short Client { get; set; }
+        public string Client { get; set; }
     }
 
 }

@@ -155,20 +155,20 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSoftwareElementActions
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Action")]
-        public short Action { get; set; }
+        public string Action { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SoftwareElement")]
-        public short Element { get; set; }
+        public string Element { get; set; }
     }
 
     [WMIClass(Name = "Win32_SoftwareElementAction", Namespace = "root\\CIMv2")]
     public class Win32SoftwareElementAction
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Action")]
-        public short Action { get; set; }
+        public string Action { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareElement")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
     }
 
@@ -180,50 +180,50 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMDependency
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ManagedSystemElement")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "CIM_ServiceAccessBySAP", Namespace = "root\\CIMv2")]
     public class CIMServiceAccessBySAP
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Service")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ServiceAccessPoint")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "CIM_BootServiceAccessBySAP", Namespace = "root\\CIMv2")]
     public class CIMBootServiceAccessBySAP
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_BootService")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_BootSAP")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "Win32_ApplicationCommandLine", Namespace = "root\\CIMv2")]
     public class Win32ApplicationCommandLine
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ApplicationService")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_CommandLineAccess")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "CIM_ClusterServiceAccessBySAP", Namespace = "root\\CIMv2")]
     public class CIMClusterServiceAccessBySAP
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ClusteringService")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ClusteringSAP")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     /// <summary>
@@ -233,20 +233,20 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SubSession
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Session")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Session")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "Win32_ShadowVolumeSupport", Namespace = "root\\CIMv2")]
     public class Win32ShadowVolumeSupport
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ShadowProvider")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Volume")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     /// <summary>
@@ -257,10 +257,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMSAPSAPDependency
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ServiceAccessPoint")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_ServiceAccessPoint")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     /// <summary>
@@ -271,30 +271,30 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMPackageTempSensor
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_TemperatureSensor")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_PhysicalPackage")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "CIM_JobDestinationJobs", Namespace = "root\\CIMv2")]
     public class CIMJobDestinationJobs
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_JobDestination")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Job")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "CIM_BIOSLoadedInNV", Namespace = "root\\CIMv2")]
     public class CIMBIOSLoadedInNV
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_NonVolatileStorage")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_BIOSElement")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
 
         /// <summary>
         /// Unlike the other associations, this one carries its own data besides the two references:
@@ -309,30 +309,30 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class CIMAssociatedCooling
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_CoolingDevice")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "Win32_DeviceBus", Namespace = "root\\CIMv2")]
     public class Win32DeviceBus
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Bus")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
 
     [WMIClass(Name = "Win32_SessionConnection", Namespace = "root\\CIMv2")]
     public class Win32SessionConnection
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ServerSession")]
-        public short Antecedent { get; set; }
+        public string Antecedent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ServerConnection")]
-        public short Dependent { get; set; }
+        public string Dependent { get; set; }
     }
     #endregion CIM Classes
 

@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win321394ControllerDevice
     {
         private CIMControlledByAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The CIMTYPE qualifier names Win32_1394Controller as the class this end refers to.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_1394Controller")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to any CIM_LogicalDevice on the 1394 bus.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

@@ -10,9 +10,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>
         /// The Win32_CacheMemory end, narrower than CIM_Memory in the CIM_AssociatedProcessorMemory
-        /// model. It defaults to 0.
+        /// model. It defaults to null.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// Same shape as the CIM-level BusSpeed: a uint stored as given, with 0 until it is set.
@@ -22,11 +22,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// The Win32_Processor end. Both accessors pass values through with no validation.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_CacheMemory")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -53,7 +53,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Processor")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ClassicCOMClassSettings
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ClassicCOMClass")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ClassicCOMClassSetting")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

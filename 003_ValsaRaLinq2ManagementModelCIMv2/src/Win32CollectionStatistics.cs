@@ -6,14 +6,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         /// <summary>
         /// Each instance links one Collection to one Stats, and the qualifiers name the class each
-        /// end refers to. Both are 0 until set.
+        /// end refers to. Both are null until set.
         /// </summary>
-        private short collection;
-        private short stats;
+        private string collection;
+        private string stats;
 
         /// <summary>The collection for which performance metrics are generated.</summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:CIM_CollectionOfMSEs")]
-        public short Collection
+        public string Collection
         {
             get
             {
@@ -28,7 +28,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         /// <summary>The statistical information associated with the Collection.</summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:CIM_StatisticalInformation")]
-        public short Stats
+        public string Stats
         {
             get
             {

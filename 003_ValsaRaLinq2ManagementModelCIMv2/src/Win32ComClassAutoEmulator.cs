@@ -7,10 +7,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="Win32_ComClassAutoEmulator", Namespace="root\\CIMv2")]
 	public class Win32ComClassAutoEmulator
 	{
-		private short newVersion;
-		private short oldVersion;
+		private string newVersion;
+		private string oldVersion;
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_ClassicCOMClass")]
-		public short NewVersion
+		public string NewVersion
 		{
 			get
 			{
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_ClassicCOMClass")]
-		public short OldVersion
+		public string OldVersion
 		{
 			get
 			{

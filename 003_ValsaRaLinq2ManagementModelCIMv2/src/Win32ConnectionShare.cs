@@ -9,20 +9,20 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// Plain storage with no validation; a new instance holds 0 here until the setter runs. The
+        /// Plain storage with no validation; a new instance holds null here until the setter runs. The
         /// CIMTYPE qualifier on Antecedent names Win32_Share as the referenced class.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// Same pattern for the Win32_ServerConnection side. A set stores the value as given, and a
         /// later set overwrites it.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Share")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_ServerConnection")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ControllerHasHub
     {
         private Win32ControllerHasHubAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a Win32_USBController.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_USBController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a Win32_USBHub.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_USBHub")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

@@ -8,12 +8,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32DCOMApplicationAccessAllowedSetting
     {
 
-        private short ElementField;
+        private string ElementField;
 
-        private short SettingField;
+        private string SettingField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_DCOMApplication")]
-        public short Element
+        public string Element
         {
             get
             {
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SID")]
-        public short Setting
+        public string Setting
         {
             get
             {

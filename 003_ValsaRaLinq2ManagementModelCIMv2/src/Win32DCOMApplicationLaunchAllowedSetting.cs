@@ -10,19 +10,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_DCOMApplicationLaunchAllowedSetting", Namespace = "root\\CIMv2")]
     public class Win32DCOMApplicationLaunchAllowedSetting
     {
-        private short element;
+        private string element;
 
-        private short setting;
+        private string setting;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_DCOMApplication")]
-        public short Element
+        public string Element
         {
             get => this.element;
             set => this.element = value;
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SID")]
-        public short Setting
+        public string Setting
         {
             get => this.setting;
             set => this.setting = value;

@@ -8,16 +8,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="Win32_DiskDrivePhysicalMedia", Namespace="root\\CIMv2")]
 	public class Win32DiskDrivePhysicalMedia
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_PhysicalMedia")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_DiskDrive")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

@@ -13,12 +13,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// </summary>
 		private ulong diskSpaceUsed;
 		private ulong limit;
-		private short quotaVolume;
+		private string quotaVolume;
 		/// <summary>
 		/// Unassigned, this holds the enum's zero value, whatever member that is.
 		/// </summary>
 		private Win32DiskQuotaStatus status;
-		private short user;
+		private string user;
 		private ulong warningLimit;
 		public ulong DiskSpaceUsed
 		{
@@ -43,7 +43,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_LogicalDisk")]
-		public short QuotaVolume
+		public string QuotaVolume
 		{
 			get
 			{
@@ -66,7 +66,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_Account")]
-		public short User
+		public string User
 		{
 			get
 			{

@@ -9,21 +9,21 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_DriverForDevice", Namespace = "root\\CIMv2")]
     public class Win32DriverForDevice
     {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
 
         /// <summary>
         /// Here the printer is the antecedent and the driver the dependent.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Printer")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PrinterDriver")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ImplementedCategory
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComponentCategory")]
-        public short Category { get; set; }
+        public string Category { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ClassicCOMClass")]
-        public short Component { get; set; }
+        public string Component { get; set; }
     }
 }

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32InstalledSoftwareElement
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareElement")]
-        public short Software { get; set; }
+        public string Software { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short System { get; set; }
+        public string System { get; set; }
     }
 }

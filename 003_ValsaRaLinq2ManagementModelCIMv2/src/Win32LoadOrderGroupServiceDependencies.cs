@@ -10,19 +10,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>
         /// Backing store for the Win32_LoadOrderGroup end, named by the CIMTYPE qualifier below.
-        /// The field defaults to 0, and the accessor stores any short unchecked.
+        /// The field defaults to null, and the accessor stores any path unchecked.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
-        /// Holds the Win32_BaseService end. The getter returns what was last set, or 0 if nothing
+        /// Holds the Win32_BaseService end. The getter returns what was last set, or null if nothing
         /// was.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LoadOrderGroup")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_BaseService")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

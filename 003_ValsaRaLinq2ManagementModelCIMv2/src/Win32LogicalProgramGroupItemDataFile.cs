@@ -9,14 +9,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_LogicalProgramGroupItemDataFile", Namespace = "root\\CIMv2")]
     public class Win32LogicalProgramGroupItemDataFile
     {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
 
         /// <summary>
         /// This end refers to a Win32_LogicalProgramGroupItem.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LogicalProgramGroupItem")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a CIM_DataFile.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_DataFile")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

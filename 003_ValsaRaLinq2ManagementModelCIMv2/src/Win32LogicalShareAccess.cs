@@ -26,22 +26,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public uint Inheritance {
 			get { return _Inheritance; }
 			set { _Inheritance = value; }
-		}		short _SecuritySetting;
+		}		string _SecuritySetting;
 		/// <summary>
 		/// The qualifier marks the WMI property as a reference to
-		/// Win32_LogicalShareSecuritySetting, while this member stores a short.
+		/// Win32_LogicalShareSecuritySetting, while this member stores its path.
 		/// </summary>
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_LogicalShareSecuritySetting")]
-		public short SecuritySetting {
+		public string SecuritySetting {
 			get { return _SecuritySetting; }
 			set { _SecuritySetting = value; }
-		}		short _Trustee;
+		}		string _Trustee;
 		/// <summary>
 		/// Same pattern: the qualifier names a reference to Win32_SID, but the value is stored as a
-		/// short.
+		/// string.
 		/// </summary>
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_SID")]
-		public short Trustee {
+		public string Trustee {
 			get { return _Trustee; }
 			set { _Trustee = value; }
 		}	   Win32LogicalShareAccessType _Type;

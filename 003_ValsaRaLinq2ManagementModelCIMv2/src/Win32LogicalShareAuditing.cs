@@ -24,9 +24,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private uint inheritance;
 
-        private short securitySetting;
+        private string securitySetting;
 
-        private short trustee;
+        private string trustee;
 
         /// <summary>
         /// The default value is 0 of Win32LogicalShareAuditingType, even when no named member has
@@ -59,14 +59,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LogicalShareSecuritySetting")]
-        public short SecuritySetting
+        public string SecuritySetting
         {
             get => this.securitySetting;
             set => this.securitySetting = value;
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SID")]
-        public short Trustee
+        public string Trustee
         {
             get => this.trustee;
             set => this.trustee = value;

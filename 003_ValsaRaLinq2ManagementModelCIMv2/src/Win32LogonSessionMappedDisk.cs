@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="Win32_LogonSessionMappedDisk", Namespace="root\\CIMv2")]
     public class Win32LogonSessionMappedDisk {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogonSession")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -25,7 +25,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// The CIMTYPE qualifier names the class this end refers to.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_MappedLogicalDisk")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

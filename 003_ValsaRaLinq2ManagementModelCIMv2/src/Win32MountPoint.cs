@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_MountPoint", Namespace = @"root\CIMv2")]
     public class Win32MountPoint
     {
-        short directoryValue;
+        string directoryValue;
 
-        short volumeValue;
+        string volumeValue;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Directory")]
-        public short Directory
+        public string Directory
         {
             get { return directoryValue; }
             set { directoryValue = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Volume")]
-        public short Volume
+        public string Volume
         {
             get { return volumeValue; }
             set { volumeValue = value; }

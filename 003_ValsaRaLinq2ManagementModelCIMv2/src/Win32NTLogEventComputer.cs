@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short computer;
-        private short record;
+        private string computer;
+        private string record;
 
         /// <summary>
         /// Computer refers to Win32_ComputerSystem and Record to Win32_NTLogEvent, per the CIMTYPE
         /// qualifiers. The two ends are of different classes.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short Computer
+        public string Computer
         {
             get { return this.computer; }
             set { this.computer = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NTLogEvent")]
-        public short Record
+        public string Record
         {
             get { return this.record; }
             set { this.record = value; }

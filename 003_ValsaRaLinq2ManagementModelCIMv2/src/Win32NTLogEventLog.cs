@@ -7,10 +7,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="Win32_NTLogEventLog", Namespace="root\\CIMv2")]
 	public class Win32NTLogEventLog
 	{
-		private short log;
-		private short record;
+		private string log;
+		private string record;
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_NTEventlogFile")]
-		public short Log
+		public string Log
 		{
 			get
 			{
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_NTLogEvent")]
-		public short Record
+		public string Record
 		{
 			get
 			{

@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short record;
-        private short user;
+        private string record;
+        private string user;
 
         /// <summary>
         /// Per the CIMTYPE qualifiers, Record refers to a Win32_NTLogEvent and User to a
         /// Win32_UserAccount, so the two ends are of different classes.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NTLogEvent")]
-        public short Record
+        public string Record
         {
             get { return this.record; }
             set { this.record = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_UserAccount")]
-        public short User
+        public string User
         {
             get { return this.user; }
             set { this.user = value; }

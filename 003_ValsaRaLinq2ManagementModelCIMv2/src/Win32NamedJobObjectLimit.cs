@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short collection;
-        private short setting;
+        private string collection;
+        private string setting;
 
         /// <summary>
         /// The names follow the CIM_CollectionSetting pattern, but the qualifiers point at
         /// Win32_NamedJobObject and Win32_NamedJobObjectLimitSetting instead.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NamedJobObject")]
-        public short Collection
+        public string Collection
         {
             get { return this.collection; }
             set { this.collection = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NamedJobObjectLimitSetting")]
-        public short Setting
+        public string Setting
         {
             get { return this.setting; }
             set { this.setting = value; }

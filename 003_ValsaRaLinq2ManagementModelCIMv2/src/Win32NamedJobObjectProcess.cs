@@ -8,12 +8,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32NamedJobObjectProcess
     {
 
-        private short CollectionField;
+        private string CollectionField;
 
-        private short MemberField;
+        private string MemberField;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NamedJobObject")]
-        public short Collection
+        public string Collection
         {
             get
             {
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Process")]
-        public short Member
+        public string Member
         {
             get
             {

@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short collection;
-        private short setting;
+        private string collection;
+        private string setting;
 
         /// <summary>
         /// This class has the same shape as Win32NamedJobObjectLimit, but Setting refers to
         /// Win32_NamedJobObjectSecLimitSetting, so the two classes are not interchangeable.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NamedJobObject")]
-        public short Collection
+        public string Collection
         {
             get { return this.collection; }
             set { this.collection = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_NamedJobObjectSecLimitSetting")]
-        public short Setting
+        public string Setting
         {
             get { return this.setting; }
             set { this.setting = value; }

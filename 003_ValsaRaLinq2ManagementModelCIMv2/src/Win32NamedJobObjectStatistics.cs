@@ -6,14 +6,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         /// <summary>
         /// Each instance links one named job object to its accounting data, as the qualifiers name.
-        /// Both values are 0 until set.
+        /// Both values are null until set.
         /// </summary>
-        private short collection;
-        private short stats;
+        private string collection;
+        private string stats;
 
         /// <summary>A named job object referenced by Win32_NamedJobObjectStatistics to perform resource control operations for a set of processes as a single unit.</summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:Win32_NamedJobObject")]
-        public short Collection
+        public string Collection
         {
             get
             {
@@ -28,7 +28,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         /// <summary>Accounting information gathered for the processes associated with a Win32 Job object.</summary>
         [Qualifier(Name = "CIMTYPE", Data = @"ref:Win32_NamedJobObjectActgInfo")]
-        public short Stats
+        public string Stats
         {
             get
             {

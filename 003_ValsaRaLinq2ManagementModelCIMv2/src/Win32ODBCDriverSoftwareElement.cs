@@ -5,9 +5,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "Win32_ODBCDriverSoftwareElement", Namespace = "root\\CIMv2")]
 	public class Win32ODBCDriverSoftwareElement
 	{
-		private short check;
+		private string check;
 
-		private short element;
+		private string element;
 
 		private Win32ODBCDriverSoftwareElementPhase phase;
 
@@ -16,7 +16,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// carries that type.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ODBCDriverSpecification")]
-        public short Check
+        public string Check
         {
 			get => check;
 			set => check = value;
@@ -26,7 +26,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// A reference to Win32_SoftwareElement.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareElement")]
-        public short Element
+        public string Element
         {
 			get => element;
 			set => element = value;

@@ -13,16 +13,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="Win32_PNPAllocatedResource", Namespace="root\\CIMv2")]
 	public class Win32PNPAllocatedResource
 	{
-		short antecedent;
-		short dependent;
+		string antecedent;
+		string dependent;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_SystemResource")]
-		public short Antecedent
+		public string Antecedent
 		{
 			get { return this.antecedent; }
 			set { this.antecedent = value; }
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_PNPEntity")]
-		public short Dependent
+		public string Dependent
 		{
 			get { return this.dependent; }
 			set { this.dependent = value; }

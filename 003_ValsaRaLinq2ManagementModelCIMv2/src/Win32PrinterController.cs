@@ -10,8 +10,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32PrinterController
     {
         private Win32PrinterControllerAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -27,7 +27,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a generic CIM_Controller, not to a more specific controller class.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Controller")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to Win32_Printer, so only printers appear as dependents.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Printer")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

@@ -15,22 +15,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// object depended on, the dependent is the one that relies on it. Here the printer is the
         /// dependent and the driver file is the antecedent.
         /// </summary>
-        private short antecedent;
+        private string antecedent;
         /// <summary>
         /// The CIMTYPE qualifier records that on the management side this property is a reference
-        /// to a CIM_DataFile, even though it is held here as a short; the qualifier text, not the
+        /// to a CIM_DataFile, even though it is held here as a string; the qualifier text, not the
         /// .NET type, names the class at the other end of the link.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DataFile")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Printer")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -45,17 +45,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_PackageInSlot", Namespace = @"root\CIMv2")]
     public class CIMPackageInSlot
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Slot")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalPackage")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -70,17 +70,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_CardInSlot", Namespace = @"root\CIMv2")]
     public class CIMCardInSlot
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Slot")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Card")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -95,17 +95,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_MemoryWithMedia", Namespace = @"root\CIMv2")]
     public class CIMMemoryWithMedia
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalMemory")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalMedia")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -120,17 +120,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_ServiceServiceDependency", Namespace = @"root\CIMv2")]
     public class CIMServiceServiceDependency
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -156,17 +156,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_DependentService", Namespace = @"root\CIMv2")]
     public class Win32DependentService
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_BaseService")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_BaseService")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -192,17 +192,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_BasedOn", Namespace = @"root\CIMv2")]
     public class CIMBasedOn
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageExtent")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_StorageExtent")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -235,17 +235,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_LogicalDiskBasedOnPartition", Namespace = @"root\CIMv2")]
     public class CIMLogicalDiskBasedOnPartition
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DiskPartition")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDisk")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -278,17 +278,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_LogicalDiskToPartition", Namespace = @"root\CIMv2")]
     public class Win32LogicalDiskToPartition
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_DiskPartition")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogicalDisk")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -317,17 +317,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_LogicalDiskBasedOnVolumeSet", Namespace = @"root\CIMv2")]
     public class CIMLogicalDiskBasedOnVolumeSet
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_VolumeSet")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDisk")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -356,17 +356,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_PSExtentBasedOnPExtent", Namespace = @"root\CIMv2")]
     public class CIMPSExtentBasedOnPExtent
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_PhysicalExtent")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ProtectedSpaceExtent")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -394,17 +394,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_OperatingSystemQFE", Namespace = @"root\CIMv2")]
     public class Win32OperatingSystemQFE
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_OperatingSystem")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_QuickFixEngineering")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -419,17 +419,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_LoggedOnUser", Namespace = @"root\CIMv2")]
     public class Win32LoggedOnUser
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Account")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogonSession")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -443,17 +443,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_RunningOS", Namespace = @"root\CIMv2")]
     public class CIMRunningOS
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_OperatingSystem")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ComputerSystem")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -467,17 +467,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_SystemDriverPNPEntity", Namespace = @"root\CIMv2")]
     public class Win32SystemDriverPNPEntity
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_PNPEntity")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SystemDriver")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -491,17 +491,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_SoftwareFeatureServiceImplementation", Namespace = @"root\CIMv2")]
     public class CIMSoftwareFeatureServiceImplementation
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_SoftwareFeature")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -515,17 +515,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_ServiceSAPDependency", Namespace = @"root\CIMv2")]
     public class CIMServiceSAPDependency
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_ServiceAccessPoint")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Service")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -539,17 +539,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_DfsNodeTarget", Namespace = @"root\CIMv2")]
     public class Win32DfsNodeTarget
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_DfsTarget")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_DfsNode")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -565,17 +565,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="Win32_CIMLogicalDeviceCIMDataFile", Namespace = @"root\CIMv2")]
     public class Win32CIMLogicalDeviceCIMDataFile
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_DataFile")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -608,17 +608,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name="CIM_DeviceConnection", Namespace = @"root\CIMv2")]
     public class CIMDeviceConnection
     {
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -661,17 +661,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set => this.accessState = value;
         }
 
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_Controller")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -724,17 +724,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set => this.accessState = value;
         }
 
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SCSIController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;
@@ -784,17 +784,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
             set => this.accessState = value;
         }
 
-        private short antecedent;
+        private string antecedent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SerialPort")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        private short dependent;
+        private string dependent;
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_POTSModem")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

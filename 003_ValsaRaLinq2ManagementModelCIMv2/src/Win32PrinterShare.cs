@@ -8,11 +8,11 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="Win32_PrinterShare", Namespace="root\\CIMv2")]
     public class Win32PrinterShare {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Printer")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         }
         
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Share")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

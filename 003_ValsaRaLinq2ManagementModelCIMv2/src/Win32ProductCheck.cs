@@ -11,22 +11,22 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         #region Property(s)
 
-        private short check;
-        private short product;
+        private string check;
+        private string product;
 
         /// <summary>
         /// Each end has its own CIMTYPE target: Check refers to CIM_Check and Product to
         /// Win32_Product. Keep each qualifier with its property.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
-        public short Check
+        public string Check
         {
             get { return this.check; }
             set { this.check = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Product")]
-        public short Product
+        public string Product
         {
             get { return this.product; }
             set { this.product = value; }

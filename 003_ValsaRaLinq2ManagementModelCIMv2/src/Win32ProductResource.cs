@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_ProductResource", Namespace = @"root\CIMv2")]
     public class Win32ProductResource
     {
-        short productValue;
+        string productValue;
 
-        short resourceValue;
+        string resourceValue;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Product")]
-        public short Product
+        public string Product
         {
             get { return productValue; }
             set { productValue = value; }
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_MSIResource")]
-        public short Resource
+        public string Resource
         {
             get { return resourceValue; }
             set { resourceValue = value; }

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32ProductSoftwareFeatures
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Product")]
-        public short Product { get; set; }
+        public string Product { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareFeature")]
-        public short Component { get; set; }
+        public string Component { get; set; }
     }
 }

@@ -10,19 +10,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     [WMIClass(Name = "Win32_SecuritySettingGroup", Namespace = "root\\CIMv2")]
     public class Win32SecuritySettingGroup
     {
-        private short group;
+        private string group;
 
-        private short securitySetting;
+        private string securitySetting;
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SID")]
-        public short Group
+        public string Group
         {
             get => this.group;
             set => this.group = value;
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SecuritySetting")]
-        public short SecuritySetting
+        public string SecuritySetting
         {
             get => this.securitySetting;
             set => this.securitySetting = value;

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SecuritySettingOfLogicalFile
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LogicalFile")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LogicalFileSecuritySetting")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

@@ -13,15 +13,15 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SecuritySettingOwner
     {
         
-        private short _Owner;
+        private string _Owner;
         
-        private short _SecuritySetting;
+        private string _SecuritySetting;
         
         /// <summary>
         /// A reference to a Win32_SID instance.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SID")]
-        public short Owner
+        public string Owner
         {
             get
             {
@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// The target here is Win32_SecuritySetting.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SecuritySetting")]
-        public short SecuritySetting
+        public string SecuritySetting
         {
             get
             {

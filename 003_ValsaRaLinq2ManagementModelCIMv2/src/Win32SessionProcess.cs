@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The Win32_LogonSession end, per the qualifier. It defaults to 0, and assignments are not
+        /// The Win32_LogonSession end, per the qualifier. It defaults to null, and assignments are not
         /// validated.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
-        /// The Win32_Process end. Reads do no lookup and return the stored short.
+        /// The Win32_Process end. Reads do no lookup and return the stored path.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogonSession")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Process")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

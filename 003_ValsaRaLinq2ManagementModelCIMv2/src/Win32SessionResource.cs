@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The Win32_LogicalElement end, per the CIMTYPE qualifier. It defaults to 0, and any value
+        /// The Win32_LogicalElement end, per the CIMTYPE qualifier. It defaults to null, and any value
         /// is stored.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The Win32_Session end. The getter returns exactly what was last assigned.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_LogicalElement")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Session")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

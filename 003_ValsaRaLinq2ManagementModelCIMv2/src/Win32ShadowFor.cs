@@ -8,14 +8,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
     /// </summary>
     [WMIClass(Name="Win32_ShadowFor", Namespace="root\\CIMv2")]
     public class Win32ShadowFor {
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         
         /// <summary>
         /// This end refers to the volume, per its CIMTYPE qualifier.
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Volume")]
-        public short Antecedent {
+        public string Antecedent {
             get {
                 return this.antecedent;
             }
@@ -25,7 +25,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         }
         
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_ShadowCopy")]
-        public short Dependent {
+        public string Dependent {
             get {
                 return this.dependent;
             }

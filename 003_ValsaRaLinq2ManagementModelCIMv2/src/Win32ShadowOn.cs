@@ -9,19 +9,19 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     {
         
         /// <summary>
-        /// The Win32_Volume end, per the CIMTYPE qualifier. It starts at 0, and the setter stores
+        /// The Win32_Volume end, per the CIMTYPE qualifier. It starts as null, and the setter stores
         /// any value.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
         /// The Win32_ShadowCopy end. Plain storage, as for Antecedent.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_Volume")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_ShadowCopy")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

@@ -10,13 +10,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
         private ulong AllocatedSpaceField;
 
-        private short DiffVolumeField;
+        private string DiffVolumeField;
 
         private ulong MaxSpaceField;
 
         private ulong UsedSpaceField;
 
-        private short VolumeField;
+        private string VolumeField;
 
         /// <summary>
         /// The space values are unsigned and never checked against each other. MaxSpace - UsedSpace
@@ -35,7 +35,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Volume")]
-        public short DiffVolume
+        public string DiffVolume
         {
             get
             {
@@ -72,7 +72,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Volume")]
-        public short Volume
+        public string Volume
         {
             get
             {

@@ -13,12 +13,12 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// <summary>
         /// Private variable backing property Action
         /// </summary>
-        private System.Int16 action;
+        private System.String action;
 
         /// <summary>
         /// Private variable backing property Element
         /// </summary>
-        private System.Int16 element;
+        private System.String element;
 
         /// <summary>
         /// Action
@@ -26,10 +26,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// </summary>
         [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "ref:Win32_ShortcutAction")]
-        public System.Int16 Action
+        public System.String Action
         {
             // The CIMTYPE qualifier names this a reference to Win32_ShortcutAction. The getter
-            // returns the stored Int16 as is, which is 0 before any assignment.
+            // returns the stored String as is, which is null before any assignment.
             get
             {
                 return this.action;
@@ -46,10 +46,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// </summary>
         [ValsaRa.Linq2Management.Model.Qualifier(
             Name = "CIMTYPE", Data = "ref:Win32_CommandLineAccess")]
-        public System.Int16 Element
+        public System.String Element
         {
-            // Qualified as a reference to Win32_CommandLineAccess. It holds whatever Int16 was
-            // last set, and 0 by default.
+            // Qualified as a reference to Win32_CommandLineAccess. It holds whatever String was
+            // last set, and null by default.
             get
             {
                 return this.element;

@@ -5,9 +5,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "Win32_SoftwareElementCheck", Namespace = "root\\CIMv2")]
 	public class Win32SoftwareElementCheck
 	{
-		private short check;
+		private string check;
 
-		private short element;
+		private string element;
 
 		private Win32SoftwareElementCheckPhase phase;
 
@@ -16,14 +16,14 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// class.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Check")]
-        public short Check
+        public string Check
         {
 			get => check;
 			set => check = value;
         }
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SoftwareElement")]
-        public short Element
+        public string Element
         {
 			get => element;
 			set => element = value;

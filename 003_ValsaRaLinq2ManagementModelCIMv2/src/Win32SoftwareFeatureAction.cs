@@ -8,10 +8,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name="Win32_SoftwareFeatureAction", Namespace="root\\CIMv2")]
 	public class Win32SoftwareFeatureAction
 	{
-		private short action;
-		private short element;
+		private string action;
+		private string element;
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_Action")]
-		public short Action
+		public string Action
 		{
 			get
 			{
@@ -23,7 +23,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature")]
-		public short Element
+		public string Element
 		{
 			get
 			{

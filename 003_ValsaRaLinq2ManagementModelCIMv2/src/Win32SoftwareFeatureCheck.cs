@@ -14,9 +14,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The ref:CIM_Check qualifier marks this as a reference to a CIM_Check instance.
 		/// </summary>
 		[Qualifier(Name="CIMTYPE", Data="ref:CIM_Check"), ] 
-		public short Check { get; set; }
+		public string Check { get; set; }
 
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature"), ] 
-		public short Element { get; set; }
+		public string Element { get; set; }
 	}
 }

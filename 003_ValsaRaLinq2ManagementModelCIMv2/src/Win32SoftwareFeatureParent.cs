@@ -12,17 +12,17 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// Both ends reference Win32_SoftwareFeature, so an instance links two objects of the same
         /// class. Nothing here stops the two values from being equal.
         /// </summary>
-        private short antecedentField;
+        private string antecedentField;
         
         /// <summary>
-        /// The child end, by the class name. It defaults to 0, and the setter stores the value as
+        /// The child end, by the class name. It defaults to null, and the setter stores the value as
         /// given.
         /// </summary>
-        private short dependentField;
+        private string dependentField;
         
         /// <summary>Gets or sets the value of the property Antecedent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature")]
-        public short Antecedent
+        public string Antecedent
         {
             get
             {
@@ -36,7 +36,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         
         /// <summary>Gets or sets the value of the property Dependent</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:Win32_SoftwareFeature")]
-        public short Dependent
+        public string Dependent
         {
             get
             {

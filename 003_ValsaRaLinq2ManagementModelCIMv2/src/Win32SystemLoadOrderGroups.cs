@@ -5,16 +5,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "Win32_SystemLoadOrderGroups", Namespace = "root\\CIMv2")]
 	public class Win32SystemLoadOrderGroups
 	{
-		private short groupComponent;
+		private string groupComponent;
 
-		private short partComponent;
+		private string partComponent;
 
 		/// <summary>
 		/// The group end references Win32_ComputerSystem and the part end Win32_LoadOrderGroup; the
 		/// qualifiers carry those WMI types.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short GroupComponent
+        public string GroupComponent
         {
 			get => groupComponent;
 			set => groupComponent = value;
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LoadOrderGroup")]
 
-        public short PartComponent
+        public string PartComponent
         {
 			get => partComponent;
 			set => partComponent = value;

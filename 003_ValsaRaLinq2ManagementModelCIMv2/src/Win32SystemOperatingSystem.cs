@@ -7,10 +7,10 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SystemOperatingSystem
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short GroupComponent { get; set; }
+        public string GroupComponent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_OperatingSystem")]
-        public short PartComponent { get; set; }
+        public string PartComponent { get; set; }
 
         public bool PrimaryOS { get; set; }
     }

@@ -5,16 +5,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	[WMIClass(Name = "Win32_SystemResources", Namespace = "root\\CIMv2")]
 	public class Win32SystemResources
 	{
-		private short groupComponent;
+		private string groupComponent;
 
-		private short partComponent;
+		private string partComponent;
 
 		/// <summary>
 		/// The group end references the Win32 computer system, while the part end stays at
 		/// CIM_SystemResource.
 		/// </summary>
 		[Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short GroupComponent
+        public string GroupComponent
         {
 			get => groupComponent;
 			set => groupComponent = value;
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		[Qualifier(Name = "CIMTYPE", Data = "ref:CIM_SystemResource")]
 
-        public short PartComponent
+        public string PartComponent
         {
 			get => partComponent;
 			set => partComponent = value;

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SystemSetting
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Setting")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

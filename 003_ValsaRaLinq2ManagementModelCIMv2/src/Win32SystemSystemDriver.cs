@@ -8,9 +8,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32SystemSystemDriver
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_ComputerSystem")]
-        public short GroupComponent { get; set; }
+        public string GroupComponent { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SystemDriver")]
-        public short PartComponent { get; set; }
+        public string PartComponent { get; set; }
     }
 }

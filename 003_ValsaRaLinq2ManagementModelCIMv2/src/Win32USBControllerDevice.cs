@@ -11,8 +11,8 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32USBControllerDevice
     {
         private Win32USBControllerDeviceAccessState accessState;
-        private short antecedent;
-        private short dependent;
+        private string antecedent;
+        private string dependent;
         private uint negotiatedDataWidth;
         private ulong negotiatedSpeed;
         private uint numberOfHardResets;
@@ -29,7 +29,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// CIM_USBController instance.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_USBController")]
-        public short Antecedent
+        public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
@@ -39,7 +39,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         /// This end refers to a CIM_LogicalDevice, the device attached to the controller.
         /// </summary>
         [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalDevice")]
-        public short Dependent
+        public string Dependent
         {
             get => this.dependent;
             set => this.dependent = value;

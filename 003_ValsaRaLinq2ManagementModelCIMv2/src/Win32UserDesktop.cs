@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32UserDesktop
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_UserAccount")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Desktop")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

@@ -7,9 +7,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class Win32VolumeQuotaSetting
     {
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_LogicalDisk")]
-        public short Element { get; set; }
+        public string Element { get; set; }
 
         [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_QuotaSetting")]
-        public short Setting { get; set; }
+        public string Setting { get; set; }
     }
 }

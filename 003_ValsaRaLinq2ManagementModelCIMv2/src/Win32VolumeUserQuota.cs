@@ -10,7 +10,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	{
 
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_Account"), ] 
-		public short Account { get; set; }
+		public string Account { get; set; }
 
 		/// <summary>
 		/// Unsigned subtraction wraps, so 100 - 200 gives 18446744073709551516.
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public Win32VolumeUserQuotaStatus Status { get; set; }
 
 		[Qualifier(Name="CIMTYPE", Data="ref:Win32_Volume"), ] 
-		public short Volume { get; set; }
+		public string Volume { get; set; }
 
 		public ulong WarningLimit { get; set; }
 	}

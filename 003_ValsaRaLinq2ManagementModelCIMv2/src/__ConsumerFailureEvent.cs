@@ -31,7 +31,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2 {
         /// IntendedConsumer. <para> Consumer relation associated with this event. </para>
         /// </summary>
         [Qualifier(Name="CIMTYPE", Data="ref:__EventConsumer")]
-        public short IntendedConsumer { get; set; }
+        public string IntendedConsumer { get; set; }
 
         /// <summary>
         /// SECURITYDESCRIPTOR. <para> The CIM event provider may store information about the security requirements required for this particular event in this read-only property. </para>

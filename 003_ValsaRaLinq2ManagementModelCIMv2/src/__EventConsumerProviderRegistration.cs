@@ -14,6 +14,6 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public string[] ConsumerClassNames { get; set; }
 
 		[Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-		public short Provider { get; set; }
+		public string Provider { get; set; }
 	}
 }

@@ -13,9 +13,9 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private string[] eventQueryList;
 
         /// <summary>
-        /// Provider keeps the assigned short unchanged and reads 0 if never set.
+        /// Provider keeps the assigned path unchanged and reads null if never set.
         /// </summary>
-        private short provider;
+        private string provider;
 
         /// <summary>EventQueryList</summary>
         public string[] EventQueryList
@@ -31,7 +31,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         }
         /// <summary>Provider</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-        public short Provider
+        public string Provider
         {
             get
             {

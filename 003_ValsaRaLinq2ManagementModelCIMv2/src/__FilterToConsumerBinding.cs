@@ -9,7 +9,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	public class __FilterToConsumerBinding
 	{
 		[Qualifier(Name="CIMTYPE", Data="ref:__EventConsumer")]
-		public short Consumer { get; set; }
+		public string Consumer { get; set; }
 
 		/// <summary>
 		/// Raw SID bytes, with each element typed uint8 by the qualifier.
@@ -22,7 +22,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public uint DeliveryQoS { get; set; }
 
 		[Qualifier(Name="CIMTYPE", Data="ref:__EventFilter")]
-		public short Filter { get; set; }
+		public string Filter { get; set; }
 
 		public bool MaintainSecurityContext { get; set; }
 

@@ -9,6 +9,6 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	public class __MethodProviderRegistration
 	{
 		[Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-		public short Provider { get; set; }
+		public string Provider { get; set; }
 	}
 }

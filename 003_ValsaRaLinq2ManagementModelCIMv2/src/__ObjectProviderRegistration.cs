@@ -16,7 +16,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		public __ObjectProviderRegistrationInteractionType InteractionType { get; set; }
 
 		[Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-		public short Provider { get; set; }
+		public string Provider { get; set; }
 
 		public string[] QuerySupportLevels { get; set; }
 

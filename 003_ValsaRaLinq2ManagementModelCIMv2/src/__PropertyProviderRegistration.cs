@@ -10,7 +10,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 	public class __PropertyProviderRegistration
 	{
 		[Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-		public short Provider { get; set; }
+		public string Provider { get; set; }
 
 		public bool SupportsGet { get; set; }
 

@@ -7,13 +7,13 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
     public class __ProviderRegistration
     {
         /// <summary>
-        /// Provider keeps the short exactly as assigned, and an instance never set reads 0.
+        /// Provider keeps the path exactly as assigned, and an instance never set reads null.
         /// </summary>
-        private short provider;
+        private string provider;
 
         /// <summary>Provider</summary>
         [Qualifier(Name="CIMTYPE", Data="ref:__Provider")]
-        public short Provider
+        public string Provider
         {
             get
             {

@@ -167,23 +167,23 @@ public class ADSKACAD200864
 [WMIClass(Name = "CIM_LogicalIdentity", Namespace = "root\\CIMv2")]
 public class CIMLogicalIdentity
 {
-    private short sameElement;
-    private short systemElement;
+    private string sameElement;
+    private string systemElement;
 
     /// <summary>
     /// The CIMTYPE qualifier records that the source property refers to a CIM_LogicalElement
-    /// instance. The property itself is declared short, so the reference target is named only in
+    /// instance. The property itself is declared string, so the reference target is named only in
     /// the qualifier.
     /// </summary>
     [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalElement")]
-    public short SameElement
+    public string SameElement
     {
         get => sameElement;
         set => sameElement = value;
     }
 
     [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_LogicalElement")]
-    public short SystemElement
+    public string SystemElement
     {
         get => systemElement;
         set => systemElement = value;
@@ -192,8 +192,8 @@ public class CIMLogicalIdentity
 [WMIClass(Name = "Win32_ActiveRoute", Namespace = "root\\CIMv2")]
 public class Win32ActiveRoute
 {
-    private short sameElement;
-    private short systemElement;
+    private string sameElement;
+    private string systemElement;
 
     /// <summary>
     /// The two ends of Win32_ActiveRoute refer to different classes. This end names the persisted
@@ -201,14 +201,14 @@ public class Win32ActiveRoute
     /// swapped.
     /// </summary>
     [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_IP4PersistedRouteTable")]
-    public short SameElement
+    public string SameElement
     {
         get => sameElement;
         set => sameElement = value;
     }
 
     [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_IP4RouteTable")]
-    public short SystemElement
+    public string SystemElement
     {
         get => systemElement;
         set => systemElement = value;
@@ -218,22 +218,22 @@ public class Win32ActiveRoute
 [WMIClass(Name = "Win32_AccountSID", Namespace = "root\\CIMv2")]
 public class Win32AccountSID
 {
-    private short element;
-    private short setting;
+    private string element;
+    private string setting;
 
     /// <summary>
     /// This end refers to Win32_Account and Setting refers to Win32_SID, as the CIMTYPE qualifiers
     /// record.
     /// </summary>
     [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Account")]
-    public short Element
+    public string Element
     {
         get => element;
         set => element = value;
     }
 
     [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_SID")]
-    public short Setting
+    public string Setting
     {
         get => setting;
         set => setting = value;
@@ -278,22 +278,22 @@ public class CIMLocation
 [WMIClass(Name = "CIM_DependencyContext", Namespace = "root\\CIMv2")]
 public class CIMDependencyContext
 {
-    private short context;
-    private short dependency;
+    private string context;
+    private string dependency;
 
     /// <summary>
     /// Context refers to a CIM_Configuration and Dependency to a CIM_Dependency. Both are declared
-    /// short, and the qualifier names the class each one points at.
+    /// string, and the qualifier names the class each one points at.
     /// </summary>
     [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Configuration")]
-    public short Context
+    public string Context
     {
         get => context;
         set => context = value;
     }
 
     [Qualifier(Name = "CIMTYPE", Data = "ref:CIM_Dependency")]
-    public short Dependency
+    public string Dependency
     {
         get => dependency;
         set => dependency = value;

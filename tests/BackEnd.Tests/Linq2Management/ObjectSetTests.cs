@@ -123,7 +123,7 @@ namespace BackEnd.Tests.Linq2Management
             Assert.Null(os.LastBootUpTime);
             Assert.Null(os.Organization);
             Assert.Equal((ushort)0, os.ServicePackMajorVersion);
-            Assert.Equal(0, _cimv2.CIMAllocatedResources.Single().Antecedent);
+            Assert.Equal(@"\\HOST\root\cimv2:Win32_DMAChannel.DMAChannel=4", _cimv2.CIMAllocatedResources.Single().Antecedent);
         }
     }
 }

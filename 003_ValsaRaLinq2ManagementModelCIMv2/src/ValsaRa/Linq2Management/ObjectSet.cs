@@ -88,8 +88,8 @@ namespace ValsaRa.Linq2Management
                 }
                 catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
                 {
-                    // A value that doesn't fit the property (an object path in a reference typed
-                    // short, say) leaves its default.
+                    // A value that doesn't fit the property (text in a numeric property, say)
+                    // leaves its default.
                 }
             }
             return item;
