@@ -8,7 +8,7 @@ namespace ValsaRa.Linq2Management.Context
         public partial class ___CIMv2 : Namespace
         {
             /// <summary>
-            /// The sets whose backing fields ManagementObjectContext.2.cs declares and no other part reads.
+            /// The sets whose backing fields ManagementObjectContext.Fields.cs declares and no other part reads.
             /// </summary>
             public IQueryable<ADSK3dsMD201364> ADSK3dsMD201364s { get { return _aDSK3dsMD201364s ?? (_aDSK3dsMD201364s = new ObjectSet<ADSK3dsMD201364>("ADSK_3dsMD_2013_64", @"root\CIMv2", _machineName, _connectionOptions)); } }
             public IQueryable<ADSK3dsMax201264> ADSK3dsMax201264s { get { return _aDSK3dsMax201264s ?? (_aDSK3dsMax201264s = new ObjectSet<ADSK3dsMax201264>("ADSK_3dsMax_2012_64", @"root\CIMv2", _machineName, _connectionOptions)); } }
