@@ -37,7 +37,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The 64 character limit is metadata on the property only. The setter stores any string,
 		/// null included, without checking its length.
 		/// </summary>
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -93,7 +93,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// The 256 character limit on SettingID is likewise declared on the property and not
 		/// checked by the setter.
 		/// </summary>
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -153,7 +153,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string settingID;
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -184,7 +184,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -217,7 +217,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string settingID;
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -263,7 +263,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -294,7 +294,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string settingID;
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -331,7 +331,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -388,7 +388,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -475,7 +475,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -653,7 +653,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -833,7 +833,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -893,7 +893,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -977,7 +977,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 		/// Unlike Name in the other classes here, this Name carries a 256 character limit, again as
 		/// metadata only.
 		/// </summary>
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string Name {
 			get {
 				return this.name;
@@ -1005,7 +1005,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;
@@ -1049,7 +1049,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 
 		private string settingID;
 
-		[Constraint(MaximumLength=(ulong)(64))]
+		[Constraint(MaximumLength=64)]
 		public string Caption {
 			get {
 				return this.caption;
@@ -1068,7 +1068,7 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
 			}
 		}
 
-		[Constraint(MaximumLength=(ulong)(256))]
+		[Constraint(MaximumLength=256)]
 		public string SettingID {
 			get {
 				return this.settingID;

@@ -22,12 +22,12 @@ public class MsftWmiProviderComServerLoadOperationFailureEvent
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property InProcServer (type bool)
 	/// </summary>
-	public bool InProcServer { get; set; } = ((bool)(default));
+	public bool InProcServer { get; set; }
 	
 	/// <summary>
 	/// Property InProcServerPath (type String)
@@ -42,7 +42,7 @@ public class MsftWmiProviderComServerLoadOperationFailureEvent
 	/// <summary>
 	/// Property LocalServer (type bool)
 	/// </summary>
-	public bool LocalServer { get; set; } = ((bool)(default));
+	public bool LocalServer { get; set; }
 	
 	/// <summary>
 	/// Property LocalServerPath (type String)
@@ -62,7 +62,7 @@ public class MsftWmiProviderComServerLoadOperationFailureEvent
 	/// <summary>
 	/// Property ResultCode (type uint32)
 	/// </summary>
-	public uint ResultCode { get; set; } = ((uint)(default));
+	public uint ResultCode { get; set; }
 	
 	/// <summary>
 	/// Property SECURITY_DESCRIPTOR (type uint8[])
@@ -78,7 +78,7 @@ public class MsftWmiProviderComServerLoadOperationFailureEvent
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)

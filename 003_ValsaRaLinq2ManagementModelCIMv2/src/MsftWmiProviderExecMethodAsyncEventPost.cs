@@ -13,7 +13,7 @@ public class MsftWmiProviderExecMethodAsyncEventPost
 	/// <summary>
 	/// Property Flags (type uint32)
 	/// </summary>
-	public uint Flags { get; set; } = ((uint)(default));
+	public uint Flags { get; set; }
 	
 	/// <summary>
 	/// Property HostingGroup (type String)
@@ -23,7 +23,7 @@ public class MsftWmiProviderExecMethodAsyncEventPost
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property InputParameters (type __Parameters)
@@ -63,7 +63,7 @@ public class MsftWmiProviderExecMethodAsyncEventPost
 	/// <summary>
 	/// Property ResultCode (type uint32)
 	/// </summary>
-	public uint ResultCode { get; set; } = ((uint)(default));
+	public uint ResultCode { get; set; }
 	
 	/// <summary>
 	/// Property SECURITY_DESCRIPTOR (type uint8[])
@@ -79,7 +79,7 @@ public class MsftWmiProviderExecMethodAsyncEventPost
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)

@@ -12,7 +12,7 @@ public class MsftWmiProviderGetObjectAsyncEventPost
 	/// <summary>
 	/// Property Flags (type uint32)
 	/// </summary>
-	public uint Flags { get; set; } = ((uint)(default));
+	public uint Flags { get; set; }
 	
 	/// <summary>
 	/// Property HostingGroup (type String)
@@ -22,7 +22,7 @@ public class MsftWmiProviderGetObjectAsyncEventPost
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property Locale (type String)
@@ -52,7 +52,7 @@ public class MsftWmiProviderGetObjectAsyncEventPost
 	/// <summary>
 	/// Property ResultCode (type uint32)
 	/// </summary>
-	public uint ResultCode { get; set; } = ((uint)(default));
+	public uint ResultCode { get; set; }
 	
 	/// <summary>
 	/// Property SECURITY_DESCRIPTOR (type uint8[])
@@ -68,7 +68,7 @@ public class MsftWmiProviderGetObjectAsyncEventPost
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)

@@ -17,7 +17,7 @@ public class MsftWmiProviderInitializationOperationEvent
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property Locale (type String)
@@ -43,7 +43,7 @@ public class MsftWmiProviderInitializationOperationEvent
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)

@@ -17,7 +17,7 @@ public class MsftWmiProviderInitializationOperationFailureEvent
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property Locale (type String)
@@ -37,7 +37,7 @@ public class MsftWmiProviderInitializationOperationFailureEvent
 	/// <summary>
 	/// Property ResultCode (type uint32)
 	/// </summary>
-	public uint ResultCode { get; set; } = ((uint)(default));
+	public uint ResultCode { get; set; }
 	
 	/// <summary>
 	/// Property SECURITY_DESCRIPTOR (type uint8[])
@@ -48,7 +48,7 @@ public class MsftWmiProviderInitializationOperationFailureEvent
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)

@@ -18,7 +18,7 @@ public class MsftWmiProviderPutClassAsyncEventPost
 	/// <summary>
 	/// Property Flags (type uint32)
 	/// </summary>
-	public uint Flags { get; set; } = ((uint)(default));
+	public uint Flags { get; set; }
 	
 	/// <summary>
 	/// Property HostingGroup (type String)
@@ -28,7 +28,7 @@ public class MsftWmiProviderPutClassAsyncEventPost
 	/// <summary>
 	/// Property HostingSpecification (type uint32)
 	/// </summary>
-	public uint HostingSpecification { get; set; } = ((uint)(default));
+	public uint HostingSpecification { get; set; }
 	
 	/// <summary>
 	/// Property Locale (type String)
@@ -53,7 +53,7 @@ public class MsftWmiProviderPutClassAsyncEventPost
 	/// <summary>
 	/// Property ResultCode (type uint32)
 	/// </summary>
-	public uint ResultCode { get; set; } = ((uint)(default));
+	public uint ResultCode { get; set; }
 	
 	/// <summary>
 	/// Property SECURITY_DESCRIPTOR (type uint8[])
@@ -69,7 +69,7 @@ public class MsftWmiProviderPutClassAsyncEventPost
 	/// <summary>
 	/// Property TIME_CREATED (type uint64)
 	/// </summary>
-	public ulong TIMECREATED { get; set; } = ((ulong)(default));
+	public ulong TIMECREATED { get; set; }
 	
 	/// <summary>
 	/// Property TransactionIdentifer (type String)
