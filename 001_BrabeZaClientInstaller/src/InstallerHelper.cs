@@ -47,9 +47,8 @@ namespace BrabeZa.Client.Installer
 
         public static bool RequiresUserInput()
         {
-            var tapInstaller = new TAPInstaller();
             // User input is needed when the TAP driver file is missing or out of date.
-            return !tapInstaller.IsDriverFileInstalledAndUpToDate();
+            return !new TAPInstaller().IsDriverFileInstalledAndUpToDate();
         }
 
         public static int UninstallEngineOnly()

@@ -1,6 +1,5 @@
 using BrabeZa.AppService.Grpc;
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Data;
@@ -19,14 +18,12 @@ namespace BrabeZa.UI.TestHarness
 
             // Walks continents, then countries, then locations in source order. Empty collections
             // at any level add nothing.
-            List<Location> items = vpnRoot.Continents
+            return vpnRoot.Continents
                 .SelectMany(continent => continent.Countries, (continent, country) => new { continent, country })
                 .SelectMany(
-                    country => country.country.Locations,
-                    (country, location) => location
+                    pair => pair.country.Locations,
+                    (pair, location) => location
                 ).ToList();
-
-            return items;
         }
 
         /// <summary>

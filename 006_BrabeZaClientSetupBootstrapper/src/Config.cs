@@ -42,7 +42,7 @@ namespace BrabeZa.Client.Setup.Bootstrapper
         /// Static fields initialize in textual order, so BuildDir must stay above SetupDir, MsiDir
         /// and OutFile, which read it.
         /// </summary>
-        public static readonly PathString BuildDir = (PathString)"Build" + (object)Shared.Config.Build;
+        public static readonly PathString BuildDir = (PathString)"Build" + Shared.Config.Build;
         public static readonly PathString SetupDir = BuildDir + "setup";
         public static readonly PathString MsiDir = SetupDir + "msi";
         public static readonly PathString OutFile = (PathString)$@"{BuildDir}\BrabeZa_{FileVersion}.exe";

@@ -141,16 +141,16 @@ namespace BrabeZa.Client.Installer.Installers
         {
             var services = ServiceController.GetServices();
             // Service names are compared in lowercase, since Windows service names ignore case.
-            bool isInstalled = services.Any(controller => controller.ServiceName.ToLower() == "brabezaservice");
+            bool serviceExists = services.Any(controller => controller.ServiceName.ToLower() == "brabezaservice");
             bool isStagingInstalled =
                 services.Any(controller => controller.ServiceName.ToLower() == "brabezaservice_staging");
             // A running staging service counts only when the main service also exists; an
             // installed but stopped service counts as not installed.
-            bool isRunning = isInstalled && services.Any(controller =>
+            bool isRunning = serviceExists && services.Any(controller =>
                                  (controller.ServiceName.ToLower() == "brabezaservice" ||
                                   controller.ServiceName.ToLower() == "brabezaservice_staging") &&
                                  controller.Status == ServiceControllerStatus.Running);
-            bool installed = isInstalled && isRunning;
+            bool installed = serviceExists && isRunning;
             Log.Info($"IsInstalled = {installed}");
 
             return installed;

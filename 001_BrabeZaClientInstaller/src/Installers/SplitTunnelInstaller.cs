@@ -146,8 +146,7 @@ namespace BrabeZa.Client.Installer.Installers
             // The driver is present if WMI lists a system driver with this exact name, running or
             // not.
             var objectQuery = new SelectQuery("Win32_SystemDriver") {Condition = "Name = 'brabezasplittunnel'"};
-            var managementObjectSearcher = new ManagementObjectSearcher(objectQuery);
-            return managementObjectSearcher.Get().Cast<ManagementBaseObject>().FirstOrDefault();
+            return new ManagementObjectSearcher(objectQuery).Get().Cast<ManagementBaseObject>().FirstOrDefault();
         }
     }
 }

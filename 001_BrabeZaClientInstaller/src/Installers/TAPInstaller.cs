@@ -145,8 +145,7 @@ namespace BrabeZa.Client.Installer.Installers
         private ManagementBaseObject GetDriver()
         {
             var objectQuery = new SelectQuery("Win32_SystemDriver") {Condition = $"Name = '{HardwareId}'"};
-            var managementObjectSearcher = new ManagementObjectSearcher(objectQuery);
-            return managementObjectSearcher.Get().Cast<ManagementBaseObject>().FirstOrDefault();
+            return new ManagementObjectSearcher(objectQuery).Get().Cast<ManagementBaseObject>().FirstOrDefault();
         }
     }
 }

@@ -29,7 +29,7 @@ namespace NORVALIN.Updater.UpdaterStrategies.Base
       protected readonly IUpdaterSettings UpdaterSettings;
       private readonly ITimerFactory _timerFactory;
 
-      private IDisposable _optionsMonitor;
+      private IDisposable _configurationChangeSubscription;
 
       /// <summary>
       /// Stays DateTime.MinValue until the last window handle is released, so with no window ever
@@ -193,7 +193,7 @@ namespace NORVALIN.Updater.UpdaterStrategies.Base
       StartBackgroundAutoUpdate();
 
       // Run or re-run when config changes
-      _optionsMonitor = UpdaterConfiguration.OnChange((config, s) =>
+      _configurationChangeSubscription = UpdaterConfiguration.OnChange((config, s) =>
       {
         SetupWaitForIdleLoop();
         SetupSearchForUpdates();
@@ -220,8 +220,8 @@ namespace NORVALIN.Updater.UpdaterStrategies.Base
       _autoUpdateBackgroundTimer?.Dispose();
       _autoUpdateBackgroundTimer = null;
 
-      _optionsMonitor?.Dispose();
-      _optionsMonitor = null;
+      _configurationChangeSubscription?.Dispose();
+      _configurationChangeSubscription = null;
     }
 
     public virtual void Dispose()
@@ -379,9 +379,7 @@ namespace NORVALIN.Updater.UpdaterStrategies.Base
     private async Task SearchAndUpdateInBackground()
     {
       // Check for updates
-      bool isUpdateAvailable = await SearchForUpdates();
-      
-      if (isUpdateAvailable)
+      if (await SearchForUpdates())
       {
         if (IsAppIdle())
         {

@@ -147,12 +147,11 @@ namespace NORVALIN.Updater.UpdaterStrategies.WyUpdate
 
         private bool ShouldCheckForUpdates()
         {
-            var sinceLastUpdate = DateTime.UtcNow - LastUpdateCheck;
-            uint updateFrequenceMinutes = UpdaterSettings.CheckForUpdatesMinutes;
+            var sinceLastCheck = DateTime.UtcNow - LastUpdateCheck;
 
             // The minimum gap is the configured minutes capped at 1440. For example, 3000 gives 24
             // hours, and 0 allows every call.
-            return sinceLastUpdate.TotalMinutes >= Math.Min(updateFrequenceMinutes, 1440u);
+            return sinceLastCheck.TotalMinutes >= Math.Min(UpdaterSettings.CheckForUpdatesMinutes, 1440u);
         }
 
         private async Task<bool> IsUpdateInProgress()

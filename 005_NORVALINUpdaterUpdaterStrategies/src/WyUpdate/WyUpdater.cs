@@ -54,9 +54,7 @@ namespace NORVALIN.Updater.UpdaterStrategies.WyUpdate
 
       // The exit code is cast without checking, so a code outside WyUpdateExitCodes stays as its
       // raw number.
-      var exitCode = await _processHelper.ExecuteProcessAndGetExitCodeAsync(fileName, args, false, false);
-
-      return (WyUpdateExitCodes)exitCode;
+      return (WyUpdateExitCodes)await _processHelper.ExecuteProcessAndGetExitCodeAsync(fileName, args, false, false);
     }
 
     public void StartUpdate(string server, bool fromService, int appServicePort, bool impersonate, string logFile = null, string updatePath = null, bool reportError = false)
@@ -79,8 +77,7 @@ namespace NORVALIN.Updater.UpdaterStrategies.WyUpdate
 
       // A failed impersonated launch surfaces as an exception. The plain launch below does not
       // wait for the process.
-      bool startAsLoggedOnUser = impersonate;
-      if (startAsLoggedOnUser)
+      if (impersonate)
       {
         if (!_impersonationHelper.ExecuteAppAsLoggedOnUser(fileName, args))
         {

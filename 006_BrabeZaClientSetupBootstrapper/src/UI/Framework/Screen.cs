@@ -25,7 +25,7 @@ namespace BrabeZa.Client.Setup.Bootstrapper.UI.Framework
             // The hook runs before IsActive flips; Activated listeners already see it true.
             Activator?.Activate();
             IsActive = true;
-            Activated?.Invoke((object)this, EventArgs.Empty);
+            Activated?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void Deactivate()
@@ -34,7 +34,7 @@ namespace BrabeZa.Client.Setup.Bootstrapper.UI.Framework
 
             Activator?.Deactivate();
             IsActive = false;
-            Deactivated?.Invoke((object)this, EventArgs.Empty);
+            Deactivated?.Invoke(this, EventArgs.Empty);
         }
 
         public event EventHandler Activated;
