@@ -86,7 +86,7 @@ namespace BackEnd.Tests.Updater
         private string SkipInfo(string extra = "") =>
             $"{_client} /skipinfo{extra} -server=\"{new Uri(_server + "/wyserver.wys")}\" -appserviceport=49152";
 
-        // One test a job: start, search, apply, the idle loop, the executor's start, the update address
+        // What the strategy does: start, search, apply, the idle loop, the executor's start, the update address
 
         [Fact]
         public void StartSchedulesPeriodicAndDelayedBackgroundChecks()
@@ -175,7 +175,7 @@ namespace BackEnd.Tests.Updater
             Assert.Equal(new Uri(_server + "/wyserver.wys"), Services().GetRequiredService<IWyUpdateConfiguration>().VersionIndexFileUri);
         }
 
-        // Rules the jobs rest on
+        // Rules those rest on
 
         [Fact]
         public void CheckIntervalIsClampedToADayAndZeroDisablesIt()
