@@ -13,16 +13,16 @@ namespace ValsaRa.Linq2Management.Model.CIMv2
         private string dependent;
 
         /// <summary>
-        /// Here the printer is the antecedent and the driver the dependent.
+        /// Here the driver is the antecedent and the printer the dependent.
         /// </summary>
-        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Printer")]
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PrinterDriver")]
         public string Antecedent
         {
             get => this.antecedent;
             set => this.antecedent = value;
         }
 
-        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_PrinterDriver")]
+        [Qualifier(Name = "CIMTYPE", Data = "ref:Win32_Printer")]
         public string Dependent
         {
             get => this.dependent;
